@@ -106,12 +106,12 @@ public sealed class AccountForm : Form
                     PermissionSix = Convert.ToBoolean(dr["credito"]);
                     PermissionSeven = Convert.ToBoolean(dr["maestro"]);
                     PermissionEight = Convert.ToBoolean(dr["cliente"]);
-                    WritePrivateProfileString("Login", "username", PasswordProtector.Protect(txtusername.Text, String.Empty), ini + "\\syspos.ini");
+                    WritePrivateProfileString("Login", "username", PasswordCipher.Encrypt(txtusername.Text, String.Empty), ini + "\\syspos.ini");
                     if (chkusuario.Checked)
                     {
                     
-                        WritePrivateProfileString("Login", "username", PasswordProtector.Protect(txtusername.Text, String.Empty), ini + "\\syspos.ini");
-                        WritePrivateProfileString("Login", "passid", PasswordProtector.Protect(txtpassword.Text, String.Empty), ini + "\\syspos.ini");
+                        WritePrivateProfileString("Login", "username", PasswordCipher.Encrypt(txtusername.Text, String.Empty), ini + "\\syspos.ini");
+                        WritePrivateProfileString("Login", "passid", PasswordCipher.Encrypt(txtpassword.Text, String.Empty), ini + "\\syspos.ini");
                         WritePrivateProfileString("Login", "checkoption", "true", ini + "\\syspos.ini");
                        
 
@@ -133,8 +133,8 @@ public sealed class AccountForm : Form
                 {
                    
                         ResultForm ierror = new ResultForm();
-                        ResultForm.cap = "Error en Login";
-                        ResultForm.err = "Usuario o Contraseña incorrecta";
+                        ResultForm.DialogTitle = "Error en Login";
+                        ResultForm.DialogMessage = "Usuario o Contraseña incorrecta";
                         ierror.Show();
                                             
                 }
@@ -198,12 +198,12 @@ public sealed class AccountForm : Form
             GetPrivateProfileString("Login", "checkoption", "", temp3, 255, ini + "\\syspos.ini");
 
 
-            txtusername.Text = PasswordProtector.Unprotect(temp1.ToString(), String.Empty);
+            txtusername.Text = PasswordCipher.Decrypt(temp1.ToString(), String.Empty);
           
             if (temp3.ToString() == "true")
             {
-                txtusername.Text = PasswordProtector.Unprotect(temp1.ToString(), String.Empty);
-                txtpassword.Text = PasswordProtector.Unprotect(temp2.ToString(), String.Empty);
+                txtusername.Text = PasswordCipher.Decrypt(temp1.ToString(), String.Empty);
+                txtpassword.Text = PasswordCipher.Decrypt(temp2.ToString(), String.Empty);
                 chkusuario.Checked = true;
                
             }
@@ -315,16 +315,16 @@ public sealed class AccountForm : Form
                     RecordsForm2.pendingRefresh = 1;
                     CurrentRecordKey = string.Empty;
                     ResultForm iresult = new ResultForm();
-                    ResultForm.cap = StringResolver.Resolve(-1551280824);
-                    ResultForm.err = StringResolver.Resolve(-1551290680);
+                    ResultForm.DialogTitle = StringResolver.Resolve(-1551280824);
+                    ResultForm.DialogMessage = StringResolver.Resolve(-1551290680);
                     iresult.Show();
                     this.Visible = false;
                 }
                 else
                 {
                     ResultForm ierror = new ResultForm();
-                    ResultForm.cap = StringResolver.Resolve(-1551290711);
-                    ResultForm.err = StringResolver.Resolve(-1551290808);
+                    ResultForm.DialogTitle = StringResolver.Resolve(-1551290711);
+                    ResultForm.DialogMessage = StringResolver.Resolve(-1551290808);
                     ierror.Show();
                 }
             }

@@ -43,7 +43,7 @@ public class AccountForm2 : Form
     {
         try
         {
-            PrimaryToolForm objForm = new PrimaryToolForm();
+            DashboardForm2 objForm = new DashboardForm2();
             objForm.Show();
             this.Close();
         }
@@ -57,7 +57,7 @@ public class AccountForm2 : Form
     {
         try
         {
-            PrimaryToolForm objForm = new PrimaryToolForm();
+            DashboardForm2 objForm = new DashboardForm2();
             objForm.Show();
             this.Close();
         }

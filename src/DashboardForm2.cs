@@ -57,7 +57,7 @@ public sealed class DashboardForm2 : Form
     {
         try
         {
-            HomeForm home = new HomeForm();
+            AccountForm2 home = new AccountForm2();
             home.Show();
             Close();
         }

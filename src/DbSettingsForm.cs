@@ -54,8 +54,8 @@ public sealed class DbSettingsForm : Form
             WritePrivateProfileString(StringResolver.Resolve(-1551277760), StringResolver.Resolve(-1551277706), PasswordCipher.Encrypt(passwordTextBox.Text, string.Empty), startuppath + StringResolver.Resolve(-1551282191));
 
             ResultForm resultForm = new ResultForm();
-            ResultForm.yg = StringResolver.Resolve(-1551280824);
-            ResultForm.yh = StringResolver.Resolve(-1551277821);
+            ResultForm.DialogTitle = StringResolver.Resolve(-1551280824);
+            ResultForm.DialogMessage = StringResolver.Resolve(-1551277821);
             resultForm.Show();
             // The new process starts before Application.Exit, so the settings just written are
             // read by the new instance; the result form shown above closes with this one.

@@ -273,7 +273,7 @@ public sealed class LoginForm : Form
 			{
 				MainForm3.FirstText = sqlDataReader[StringResolver.Resolve(-1551270655)].ToString();
 				MainForm3.SecondText = sqlDataReader[StringResolver.Resolve(-1551301371)].ToString();
-				new HomeForm().Show();
+				new AccountForm2().Show();
 				this.Close();
 			}
 			sqlConnection.Close();

@@ -98,8 +98,8 @@ public sealed class LoginForm2 : Form
             veza.Close();//zatvaranje online konekcije
 
             ResultForm rezultat = new ResultForm();
-            ResultForm.yg = StringResolver.Resolve(-1551280824);
-            ResultForm.yh = StringResolver.Resolve(-1551277486);
+            ResultForm.DialogTitle = StringResolver.Resolve(-1551280824);
+            ResultForm.DialogMessage = StringResolver.Resolve(-1551277486);
             rezultat.Show();
             Close();
         }

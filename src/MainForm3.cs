@@ -45,7 +45,7 @@ public sealed class MainForm3 : Form
                     // The panel holds one embedded view at a time. It is cleared before the new
                     // form is added.
                     ContentPanel.Controls.Clear();
-                    LauncherForm LauncherForm = new LauncherForm();
+                    RecordsForm2 LauncherForm = new RecordsForm2();
                     // A Form must stop being top level before it can be added as a child control.
                     // Adding a top-level form to a panel throws.
                     LauncherForm.TopLevel = false;
@@ -59,8 +59,8 @@ public sealed class MainForm3 : Form
                     // The message and caption are static members set after construction and before
                     // Show, so the dialog reads them when it is displayed.
                     ResultForm Notify = new ResultForm();
-                    ResultForm.MessageText = StringResolver.Resolve(-1551284599);
-                    ResultForm.CaptionText = StringResolver.Resolve(-1551284564);
+                    ResultForm.DialogMessage = StringResolver.Resolve(-1551284599);
+                    ResultForm.DialogTitle = StringResolver.Resolve(-1551284564);
                     Notify.Show();
                 }
             }
@@ -106,8 +106,8 @@ public sealed class MainForm3 : Form
                 else
                 {
                     ResultForm Notify = new ResultForm();
-                    ResultForm.MessageText = StringResolver.Resolve(-1551284599);
-                    ResultForm.CaptionText = StringResolver.Resolve(-1551284564);
+                    ResultForm.DialogMessage = StringResolver.Resolve(-1551284599);
+                    ResultForm.DialogTitle = StringResolver.Resolve(-1551284564);
                     Notify.Show();
                 }
             }
@@ -315,8 +315,8 @@ public sealed class MainForm3 : Form
                 else
                 {
                     ResultForm Notify = new ResultForm();
-                    ResultForm.MessageText = StringResolver.Resolve(-1551284599);
-                    ResultForm.CaptionText = StringResolver.Resolve(-1551284564);
+                    ResultForm.DialogMessage = StringResolver.Resolve(-1551284599);
+                    ResultForm.DialogTitle = StringResolver.Resolve(-1551284564);
                     Notify.Show();
                 }
             }
@@ -361,8 +361,8 @@ public sealed class MainForm3 : Form
                 else
                 {
                     ResultForm Notify = new ResultForm();
-                    ResultForm.MessageText = StringResolver.Resolve(-1551284599);
-                    ResultForm.CaptionText = StringResolver.Resolve(-1551284564);
+                    ResultForm.DialogMessage = StringResolver.Resolve(-1551284599);
+                    ResultForm.DialogTitle = StringResolver.Resolve(-1551284564);
                     Notify.Show();
                 }
             }
@@ -385,7 +385,7 @@ public sealed class MainForm3 : Form
                 {
                     if (SqlFragments.IsEnabled)
                     {
-                        DashboardForm DashboardForm = new DashboardForm();
+                        DashboardForm2 DashboardForm = new DashboardForm2();
                         DashboardForm.Show();
                     }
                     else
@@ -397,8 +397,8 @@ public sealed class MainForm3 : Form
                 else
                 {
                     ResultForm Notify = new ResultForm();
-                    ResultForm.MessageText = StringResolver.Resolve(-1551284599);
-                    ResultForm.CaptionText = StringResolver.Resolve(-1551284564);
+                    ResultForm.DialogMessage = StringResolver.Resolve(-1551284599);
+                    ResultForm.DialogTitle = StringResolver.Resolve(-1551284564);
                     Notify.Show();
                 }
             }
@@ -479,8 +479,8 @@ public sealed class MainForm3 : Form
                 else
                 {
                     ResultForm Notify = new ResultForm();
-                    ResultForm.MessageText = StringResolver.Resolve(-1551284599);
-                    ResultForm.CaptionText = StringResolver.Resolve(-1551284564);
+                    ResultForm.DialogMessage = StringResolver.Resolve(-1551284599);
+                    ResultForm.DialogTitle = StringResolver.Resolve(-1551284564);
                     Notify.Show();
                 }
             }
@@ -501,8 +501,8 @@ public sealed class MainForm3 : Form
                 if (AccountForm.PermissionEight)
                 {
                     ResultForm Notify = new ResultForm();
-                    ResultForm.MessageText = StringResolver.Resolve(-1551285094);
-                    ResultForm.CaptionText = StringResolver.Resolve(-1551285073);
+                    ResultForm.DialogMessage = StringResolver.Resolve(-1551285094);
+                    ResultForm.DialogTitle = StringResolver.Resolve(-1551285073);
                     Notify.Show();
                     Process.Start(StringResolver.Resolve(-1551279116));
 
@@ -510,8 +510,8 @@ public sealed class MainForm3 : Form
                 else
                 {
                     ResultForm Notify = new ResultForm();
-                    ResultForm.MessageText = StringResolver.Resolve(-1551284599);
-                    ResultForm.CaptionText = StringResolver.Resolve(-1551284564);
+                    ResultForm.DialogMessage = StringResolver.Resolve(-1551284599);
+                    ResultForm.DialogTitle = StringResolver.Resolve(-1551284564);
                     Notify.Show();
                 }
             }
@@ -530,14 +530,14 @@ public sealed class MainForm3 : Form
             {
                 if (AccountForm.PermissionFive)
                 {
-                    ItemEditorForm ItemEditorForm = new ItemEditorForm();
+                    RecordsForm ItemEditorForm = new RecordsForm();
                     ItemEditorForm.Show();
                 }
                 else
                 {
                     ResultForm Notify = new ResultForm();
-                    ResultForm.MessageText = StringResolver.Resolve(-1551284599);
-                    ResultForm.CaptionText = StringResolver.Resolve(-1551284564);
+                    ResultForm.DialogMessage = StringResolver.Resolve(-1551284599);
+                    ResultForm.DialogTitle = StringResolver.Resolve(-1551284564);
                     Notify.Show();
                 }
             }
@@ -596,8 +596,8 @@ public sealed class MainForm3 : Form
                 else
                 {
                     ResultForm Notify = new ResultForm();
-                    ResultForm.MessageText = StringResolver.Resolve(-1551284599);
-                    ResultForm.CaptionText = StringResolver.Resolve(-1551284564);
+                    ResultForm.DialogMessage = StringResolver.Resolve(-1551284599);
+                    ResultForm.DialogTitle = StringResolver.Resolve(-1551284564);
                     Notify.Show();
                 }
             }
@@ -640,8 +640,8 @@ public sealed class MainForm3 : Form
                 else
                 {
                     ResultForm Notify = new ResultForm();
-                    ResultForm.MessageText = StringResolver.Resolve(-1551284599);
-                    ResultForm.CaptionText = StringResolver.Resolve(-1551284564);
+                    ResultForm.DialogMessage = StringResolver.Resolve(-1551284599);
+                    ResultForm.DialogTitle = StringResolver.Resolve(-1551284564);
                     Notify.Show();
                 }
             }

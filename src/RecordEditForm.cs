@@ -148,8 +148,8 @@ public sealed class RecordEditForm : Form
                 else
                 {
                     ResultForm n = new ResultForm();
-                    ResultForm.yg = "MESSAGE";
-                    ResultForm.yh = "KODE TIDAK BOLEH KOSONG";
+                    ResultForm.DialogTitle = "MESSAGE";
+                    ResultForm.DialogMessage = "KODE TIDAK BOLEH KOSONG";
                     n.Show();
                     return;
                 }
@@ -185,8 +185,8 @@ public sealed class RecordEditForm : Form
             cmd.ExecuteNonQuery();
             db.Close();
             ResultForm n = new ResultForm();
-            ResultForm.yg = "MESSAGE";
-            ResultForm.yh = nameTextBox.Text + " BERHASIL DISIMPAN";
+            ResultForm.DialogTitle = "MESSAGE";
+            ResultForm.DialogMessage = nameTextBox.Text + " BERHASIL DISIMPAN";
             n.Show();
         }
         catch (Exception ex)
@@ -222,8 +222,8 @@ public sealed class RecordEditForm : Form
             stockButton.Enabled = true;
             MainForm3.PendingNavigation = 1;
             ResultForm n = new ResultForm();
-            ResultForm.yg = "MESSAGE";
-            ResultForm.yh = idTextBox.Text + " -> < " + nameTextBox.Text + " BERHASIL DISIMPAN";
+            ResultForm.DialogTitle = "MESSAGE";
+            ResultForm.DialogMessage = idTextBox.Text + " -> < " + nameTextBox.Text + " BERHASIL DISIMPAN";
             n.Show();
         }
         catch (Exception ex)

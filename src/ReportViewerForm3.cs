@@ -127,7 +127,7 @@ public sealed class ReportViewerForm3 : Form
             command.Connection = connection;
             ReportDataSet detailData = new ReportDataSet();
             adapter.Fill(detailData, StringResolver.Resolve(-1551249165));
-            if (detailData.bfl().bga() != 0)
+            if (detailData.Tables[StringResolver.Resolve(-1551249165)].Rows.Count != 0)
             {
                 report.SetDataSource(headerData);
                 report.Subreports[0].SetDataSource(detailData);

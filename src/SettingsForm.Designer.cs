@@ -98,8 +98,8 @@ public sealed class SettingsForm : Form
 			SettingsForm.WritePrivateProfileString("EMAIL", "ENABLESSL", this.checkBoxEnableSSL.Checked.ToString(), Application.StartupPath + StringResolver.Resolve(-1551282191));
 			SettingsForm.WritePrivateProfileString("EMAIL", "SENDERSHOWMESSAGEBOX", this.checkBoxShowMessage.Checked.ToString(), Application.StartupPath + StringResolver.Resolve(-1551282191));
 			ResultForm resultForm = new ResultForm();
-			ResultForm.Caption = "Your settings were saved";
-			ResultForm.Message = "Email Setup";
+			ResultForm.DialogTitle = "Your settings were saved";
+			ResultForm.DialogMessage = "Email Setup";
 			resultForm.Show();
 		}
 		catch (Exception ex)
@@ -126,15 +126,15 @@ public sealed class SettingsForm : Form
 			smtpClient.Credentials = new NetworkCredential(this.txtEmailAddress.Text, this.txtEmailPassword.Text);
 			smtpClient.Send(mailMessage);
 			ResultForm resultForm = new ResultForm();
-			ResultForm.Caption = "Your settings were saved";
-			ResultForm.Message = "Restoran System";
+			ResultForm.DialogTitle = "Your settings were saved";
+			ResultForm.DialogMessage = "Restoran System";
 			resultForm.Show();
 		}
 		catch (Exception ex)
 		{
 			ResultForm errorForm = new ResultForm();
-			ResultForm.Caption = StringResolver.Resolve(-1551275552);
-			ResultForm.Message = "You did not follow the format below " + Environment.NewLine + "If you still have problem, have your email service provider check the details again <br /> Error : " + ex.Message;
+			ResultForm.DialogTitle = StringResolver.Resolve(-1551275552);
+			ResultForm.DialogMessage = "You did not follow the format below " + Environment.NewLine + "If you still have problem, have your email service provider check the details again <br /> Error : " + ex.Message;
 			errorForm.Show();
 			ErrorLogger2.LogError(ex.Message, this.Text, DateTime.Now.ToString());
 		}

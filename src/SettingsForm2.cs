@@ -90,8 +90,8 @@ public sealed class SettingsForm2 : System.Windows.Forms.Form
             // The two static fields are set before Show so that ResultForm can read the message
             // when it loads.
             ResultForm frm_sonuc_mesaj = new ResultForm();
-            ResultForm.hata_olusma_tarihi = "Ayarlar kaydedildi ! ";
-            ResultForm.form_adi = "Ayarlar kaydedildi ! ";
+            ResultForm.DialogMessage = "Ayarlar kaydedildi ! ";
+            ResultForm.DialogTitle = "Ayarlar kaydedildi ! ";
             frm_sonuc_mesaj.Show();
         }
         catch (System.Exception ex)

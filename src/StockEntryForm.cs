@@ -673,7 +673,7 @@ private void StockEntryForm_Load(object sender, EventArgs e) {
     private void newItemLabel_Click(object sender, EventArgs e) {
             try
             {
-                ItemEditorForm editorForm = new ItemEditorForm();
+                RecordsForm editorForm = new RecordsForm();
                 editorForm.Show();
             }
             catch (Exception ex)
@@ -794,7 +794,7 @@ private void StockEntryForm_Load(object sender, EventArgs e) {
             try
             {
                 DetailViewer viewer = new DetailViewer();
-                viewer.SessionCode = SessionCode.ToString();
+                viewer.SearchKey = SessionCode.ToString();
                 viewer.Show();
             }
             catch (Exception ex)
