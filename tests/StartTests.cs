@@ -2,6 +2,9 @@ using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
+// Windows Forms under Mono keeps one UI state for the process: the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 public class StartTests
 {
     [Fact]
