@@ -550,7 +550,11 @@ public sealed class AccountForm : Form
             else
             {
                 e.Cancel = false;
-                Application.Exit();
+                // Application.Exit closes this form again; under Mono that would call it anew.
+                if (e.CloseReason != CloseReason.ApplicationExitCall)
+                {
+                    Application.Exit();
+                }
             }
         }
         catch (Exception ex)

@@ -1,12 +1,25 @@
+using System;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
 // Windows Forms under Mono keeps one UI state for the process: the tests run one at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-public class StartTests
+public class StartTests : IDisposable
 {
+    public StartTests()
+    {
+        Helpers.DeleteFiles();
+    }
+
+    public void Dispose()
+    {
+        Helpers.DeleteFiles();
+    }
+
     [Fact]
     public void TheFirstWindowOpensWithItsControls()
     {
@@ -16,21 +29,24 @@ public class StartTests
         {
             form.Show();
             Assert.True(form.Visible);
-            Control[] all = Descendants(form).ToArray();
-            Assert.Equal(2, all.OfType<TextBox>().Count(t => t.Visible));
-            Assert.Contains(all.OfType<Button>(), b => b.Visible);
+            Assert.True(Helpers.Field<TextBox>(form, "txtusername").Visible);
+            Assert.True(Helpers.Field<TextBox>(form, "txtpassword").Visible);
+            Assert.True(Helpers.Field<Button>(form, "btnsubmit").Visible);
         }
     }
 
-    private static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)
+    [Fact]
+    public void CancelOnTheLoginWindowEndsTheProgram()
     {
-        foreach (Control child in parent.Controls)
+        Thread program = new Thread(() => typeof(Launcher).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null));
+        program.Start();
+        AccountForm form = null;
+        for (int i = 0; i < 100 && form == null; i++)
         {
-            yield return child;
-            foreach (Control grandChild in Descendants(child))
-            {
-                yield return grandChild;
-            }
+            Thread.Sleep(100);
+            form = Application.OpenForms.OfType<AccountForm>().FirstOrDefault();
         }
+        form.Invoke(new Action(() => Helpers.Field<Button>(form, "button2").PerformClick()));
+        Assert.True(program.Join(10000));
     }
 }
