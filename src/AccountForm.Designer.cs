@@ -550,7 +550,8 @@ public sealed class AccountForm : Form
             else
             {
                 e.Cancel = false;
-                // Application.Exit closes this form again; under Mono that would call it anew.
+                // Application.Exit raises this handler again; calling it from there recursed until the
+                // stack overflowed under Mono.
                 if (e.CloseReason != CloseReason.ApplicationExitCall)
                 {
                     Application.Exit();
