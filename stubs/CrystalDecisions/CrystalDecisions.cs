@@ -80,7 +80,6 @@ namespace CrystalDecisions.CrystalReports.Engine
 namespace CrystalDecisions.ReportSource
 {
     using CrystalDecisions.CrystalReports.Engine;
-    using CrystalDecisions.Shared;
 
     public class RequestContext
     {
