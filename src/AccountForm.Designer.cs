@@ -170,9 +170,12 @@ public sealed class AccountForm : Form
             }
             else
             {
-                WritePrivateProfileString(StringResolver.Resolve(-1551292218), StringResolver.Resolve(-1551292182), StringResolver.Resolve(-1551271258), Application.StartupPath + "\\syspos.ini");
+                long written = WritePrivateProfileString(StringResolver.Resolve(-1551292218), StringResolver.Resolve(-1551292182), StringResolver.Resolve(-1551271258), Application.StartupPath + "\\syspos.ini");
                 WritePrivateProfileString(StringResolver.Resolve(-1551292218), StringResolver.Resolve(-1551292162), StringResolver.Resolve(-1551278456), Application.StartupPath + "\\syspos.ini");
-                readIni();
+                if (written != 0)
+                {
+                    readIni();
+                }
             }
         }
         catch (Exception ex)
@@ -295,23 +298,25 @@ public sealed class AccountForm : Form
             {
                 if (txtpassword.Text == txtrenter.Text)
                 {
-                    SqlConnection con = new SqlConnection(ConnectionSettings.BuildConnectionString());
-                    con.Open();
-                    string myCommand = StringResolver.Resolve(-1551292378) + txtusername.Text
-                        + StringResolver.Resolve(-1551290408) + txtpassword.Text
-                        + StringResolver.Resolve(-1551290388) + Convert.ToInt32(chkboleta.Checked)
-                        + StringResolver.Resolve(-1551290486) + Convert.ToInt32(chkterminales.Checked)
-                        + StringResolver.Resolve(-1551290477) + Convert.ToInt32(chkhabitaciones.Checked)
-                        + StringResolver.Resolve(-1551290459) + Convert.ToInt32(chkcliente.Checked)
-                        + StringResolver.Resolve(-1551290558) + Convert.ToInt32(chkreportes.Checked)
-                        + StringResolver.Resolve(-1551290540) + Convert.ToInt32(chkcredito.Checked)
-                        + StringResolver.Resolve(-1551290504) + Convert.ToInt32(chkmaestros.Checked)
-                        + StringResolver.Resolve(-1551290622) + Convert.ToInt32(chkclientes.Checked)
-                        + StringResolver.Resolve(-1551290601) + Convert.ToInt32(chkconfig.Checked)
-                        + StringResolver.Resolve(-1551290588) + CurrentRecordKey
-                        + StringResolver.Resolve(-1551301363);
-                    SqlCommand cmd1 = new SqlCommand(myCommand, con);
-                    cmd1.ExecuteNonQuery();
+                    using (SqlConnection con = new SqlConnection(ConnectionSettings.BuildConnectionString()))
+                    {
+                        con.Open();
+                        string myCommand = StringResolver.Resolve(-1551292378) + txtusername.Text
+                            + StringResolver.Resolve(-1551290408) + txtpassword.Text
+                            + StringResolver.Resolve(-1551290388) + Convert.ToInt32(chkboleta.Checked)
+                            + StringResolver.Resolve(-1551290486) + Convert.ToInt32(chkterminales.Checked)
+                            + StringResolver.Resolve(-1551290477) + Convert.ToInt32(chkhabitaciones.Checked)
+                            + StringResolver.Resolve(-1551290459) + Convert.ToInt32(chkcliente.Checked)
+                            + StringResolver.Resolve(-1551290558) + Convert.ToInt32(chkreportes.Checked)
+                            + StringResolver.Resolve(-1551290540) + Convert.ToInt32(chkcredito.Checked)
+                            + StringResolver.Resolve(-1551290504) + Convert.ToInt32(chkmaestros.Checked)
+                            + StringResolver.Resolve(-1551290622) + Convert.ToInt32(chkclientes.Checked)
+                            + StringResolver.Resolve(-1551290601) + Convert.ToInt32(chkconfig.Checked)
+                            + StringResolver.Resolve(-1551290588) + CurrentRecordKey
+                            + StringResolver.Resolve(-1551301363);
+                        SqlCommand cmd1 = new SqlCommand(myCommand, con);
+                        cmd1.ExecuteNonQuery();
+                    }
                     RecordsForm2.pendingRefresh = 1;
                     CurrentRecordKey = string.Empty;
                     ResultForm iresult = new ResultForm();

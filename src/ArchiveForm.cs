@@ -44,7 +44,7 @@ public sealed partial class ArchiveForm : Form
 
             // dtp2 is the start of the range and dtp1 the end, matching the order in which objekty
             // and towaryGrup put them into the query. Each assignment raises ValueChanged, so
-            // towaryGrup runs here while ID_GRUPY is still 0.
+            // towaryGrup and objekty run here while ID_GRUPY is still 0.
             this.dtp2.Value = this.FirstDayOfMonth(currentDate);
             this.dtp1.Value = this.LastDayOfMonth(currentDate);
 
@@ -206,9 +206,8 @@ public sealed partial class ArchiveForm : Form
             this.ID_GRUPY = Convert.ToInt32(this.DataGridView1.Rows[e.RowIndex].Cells[0].Value.ToString());
             this.henter_grupa();
             this.towaryGrup();
-            // objekty runs only from this single click. Changes to the date pickers refresh the
-            // table alone, so Label17 reflects the range that was set at the time of the last
-            // click.
+            // objekty also runs on changes to the date pickers, so Label17 and the table describe
+            // the same range.
             this.objekty();
         }
         catch (Exception exception1)
@@ -693,6 +692,7 @@ StringResolver.Resolve(-1551301841)
         try
         {
             this.towaryGrup();
+            this.objekty();
         }
         catch (Exception exception1)
         {
@@ -711,6 +711,7 @@ StringResolver.Resolve(-1551301841)
         try
         {
             this.towaryGrup();
+            this.objekty();
         }
         catch (Exception exception1)
         {

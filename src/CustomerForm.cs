@@ -107,17 +107,17 @@ public sealed class CustomerForm : System.Windows.Forms.Form
             // Every value is sent as VarChar text exactly as typed. Empty boxes insert empty
             // strings, not NULL.
             cmd.Parameters.Add("@adisyon_ici_kategori_id", SqlDbType.VarChar);
-            cmd.Parameters["@adisyon_ici_kategori_id"].Value = this.txt_plu_no_40_80.Text;
+            cmd.Parameters["@adisyon_ici_kategori_id"].Value = this.txt_ana_garsoniye_40_80.Text;
             cmd.Parameters.Add("@urun_adi", SqlDbType.VarChar);
             cmd.Parameters["@urun_adi"].Value = this.txt_urun_adi_40_80.Text;
             cmd.Parameters.Add("@urun_aciklama", SqlDbType.VarChar);
-            cmd.Parameters["@urun_aciklama"].Value = this.txt_ikinci_garsoniye_40_80.Text;
+            cmd.Parameters["@urun_aciklama"].Value = this.txt_urun_aciklama_40_80.Text;
             cmd.Parameters.Add("@urun_ikinci_garsoniye_yolla_mi", SqlDbType.VarChar);
-            cmd.Parameters["@urun_ikinci_garsoniye_yolla_mi"].Value = this.txt_ana_garsoniye_40_80.Text;
+            cmd.Parameters["@urun_ikinci_garsoniye_yolla_mi"].Value = this.txt_ikinci_garsoniye_40_80.Text;
             cmd.Parameters.Add("@ecr_no", SqlDbType.VarChar);
             cmd.Parameters["@ecr_no"].Value = this.txt_ecr_no_40_80.Text;
             cmd.Parameters.Add("@plu_no", SqlDbType.VarChar);
-            cmd.Parameters["@plu_no"].Value = this.txt_urun_aciklama_40_80.Text;
+            cmd.Parameters["@plu_no"].Value = this.txt_plu_no_40_80.Text;
           
             // If the insert throws, the catch only logs the error. The success box is skipped and
             // the connection is left open.
@@ -145,12 +145,12 @@ public sealed class CustomerForm : System.Windows.Forms.Form
             System.Data.SqlClient.SqlDataReader reader = command.ExecuteReader();
             while (reader.Read())
             {
-                this.txt_plu_no_40_80.Text = reader["adisyon_ici_kategori_id"].ToString();
+                this.txt_ana_garsoniye_40_80.Text = reader["adisyon_ici_kategori_id"].ToString();
                 this.txt_urun_adi_40_80.Text = reader["urun_adi"].ToString();
-                this.txt_ikinci_garsoniye_40_80.Text = reader["urun_aciklama"].ToString();
-                this.txt_ana_garsoniye_40_80.Text = reader["urun_ikinci_garsoniye_yolla_mi"].ToString();
+                this.txt_urun_aciklama_40_80.Text = reader["urun_aciklama"].ToString();
+                this.txt_ikinci_garsoniye_40_80.Text = reader["urun_ikinci_garsoniye_yolla_mi"].ToString();
                 this.txt_ecr_no_40_80.Text = reader["ecr_no"].ToString();
-                this.txt_urun_aciklama_40_80.Text = reader["plu_no"].ToString();
+                this.txt_plu_no_40_80.Text = reader["plu_no"].ToString();
             }
             baglan.Close();
         }

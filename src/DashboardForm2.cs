@@ -196,9 +196,9 @@ public sealed class DashboardForm2 : Form
             for (i = 0; i < ds.Tables["Meja"].Rows.Count; i++)
             {
                 byte[] data = new byte[0];
-                // A NULL gambar fails this cast, and the catch then ends the loop; tiles already
-                // drawn stay.
-                data = (byte[])ds.Tables["Meja"].Rows[i]["gambar"];
+                // A NULL gambar keeps the empty array, so the tile falls back to the default
+                // picture below.
+                data = ds.Tables["Meja"].Rows[i]["gambar"] as byte[] ?? data;
                 MemoryStream ms = new MemoryStream(data);
                 Label label2 = new Label();
                 panel3.Controls.Add(label2);
@@ -765,6 +765,7 @@ public sealed class DashboardForm2 : Form
             {
                 no = Convert.ToInt32(hasil["jumlah"].ToString());
             }
+            koneksi.Close();
             return no;
         }
         catch (Exception exc)
@@ -863,6 +864,7 @@ public sealed class DashboardForm2 : Form
                 cek = true;
             }
 
+            koneksi.Close();
             return cek;
         }
         catch (Exception exc)
@@ -913,7 +915,8 @@ public sealed class DashboardForm2 : Form
         }
     }
     /// <summary>
-    /// Returns the last matching harga_meja as a string, or an empty string when no row matches.
+    /// Returns the last matching harga_meja as a string, or an empty string when no row matches or
+    /// the query fails.
     /// </summary>
     private object cek_harga_meja()
     {
@@ -935,7 +938,7 @@ public sealed class DashboardForm2 : Form
         catch (Exception exc)
         {
             ErrorLogger2.LogError(exc.Message + Environment.NewLine + exc.StackTrace.ToString(), Text, DateTime.Now.ToString());
-            return "kasir";
+            return string.Empty;
         }
     }
     /// <summary>

@@ -39,10 +39,11 @@ public sealed class IniConfigForm : Form
         {
             openFileDialog.Title = "SELECT DATABASE";
             openFileDialog.InitialDirectory = System.Windows.Forms.Application.StartupPath + @"\setting\";
-            // The dialog result is not checked. On cancel, FileName keeps its previous value,
-            // which is empty the first time, and that value is copied into the text box.
-            openFileDialog.ShowDialog();
-            databasePathTextBox.Text = openFileDialog.FileName;
+            // Only a chosen file replaces the path; on cancel the text box keeps its value.
+            if (openFileDialog.ShowDialog() == DialogResult.OK)
+            {
+                databasePathTextBox.Text = openFileDialog.FileName;
+            }
         }
         catch (Exception ex)
         {

@@ -68,6 +68,7 @@ public sealed class ItemPickerForm : Form
 			while (reader.Read())
 			{
 				this.selectedTextBox.Text = reader[StringResolver.Resolve(-1551272789)].ToString();
+				this.addedCount = this.selectedTextBox.Text.Length == 0 ? 0 : 1;
 			}
 			connection.Close();
 		}

@@ -76,94 +76,103 @@ public class MainForm : Form  {
     }
     public void LoadItemTiles() {
         try {
-            //cleanup the panel.
+            //cleanup the panel, releasing the old tiles, their labels and the labels' fonts.
+            Control[] oldTiles = new Control[tilePanel.Controls.Count];
+            tilePanel.Controls.CopyTo(oldTiles, 0);
             tilePanel.Controls.Clear();
+            foreach (Control old in oldTiles) {
+                if (old is Label) {
+                    old.Font.Dispose();
+                }
+                old.Dispose();
+            }
             Label timeLabel;
             PictureBox tile;
             Label nameLabel;
             int x, y;
-            SqlConnection connection = new SqlConnection(ConnectionSettings.BuildConnectionString());
-            connection.Open();
-            SqlDataAdapter adapter = new SqlDataAdapter(SqlFragments.kd + StringResolver.Resolve(-1551295741), connection);
-            DataSet dataSet = new DataSet();
-            adapter.Fill(dataSet, StringResolver.Resolve(-1551285014));
-            //coordinates for x and y
-            x = 20; y = 40;
-            for (int i = 0; i < dataSet.Tables[StringResolver.Resolve(-1551285014)].Rows.Count; i++) {
-                nameLabel = new Label();
-                tilePanel.Controls.Add(nameLabel);
-                tile = new PictureBox();
-                tilePanel.Controls.Add(tile);
-                timeLabel = new Label();
-                tilePanel.Controls.Add(timeLabel);
+            using (SqlConnection connection = new SqlConnection(ConnectionSettings.BuildConnectionString())) {
+                connection.Open();
+                SqlDataAdapter adapter = new SqlDataAdapter(SqlFragments.kd + StringResolver.Resolve(-1551295741), connection);
+                DataSet dataSet = new DataSet();
+                adapter.Fill(dataSet, StringResolver.Resolve(-1551285014));
+                //coordinates for x and y
+                x = 20; y = 40;
+                for (int i = 0; i < dataSet.Tables[StringResolver.Resolve(-1551285014)].Rows.Count; i++) {
+                    nameLabel = new Label();
+                    tilePanel.Controls.Add(nameLabel);
+                    tile = new PictureBox();
+                    tilePanel.Controls.Add(tile);
+                    timeLabel = new Label();
+                    tilePanel.Controls.Add(timeLabel);
 
-                if (x > 20) {
-                    x = x + 130;
-                } else {
-                    x = x + 1;
-                }
-                if (x > tilePanel.Width - 100) {
-                    y = y + 110;
-                    x = 20;
-                }
-                tile.Location = new System.Drawing.Point(x, y);
-                tile.BorderStyle = BorderStyle.FixedSingle;
-                tile.Name = StringResolver.Resolve(-1551295686) + i.ToString();
-                tile.Size = new System.Drawing.Size(110, 60);
-                tile.SizeMode = PictureBoxSizeMode.AutoSize;
-                tile.Cursor = Cursors.Hand;
-                tile.AccessibleName = dataSet.Tables[StringResolver.Resolve(-1551285014)].Rows[i][StringResolver.Resolve(-1551270539)].ToString();
-                tile.AccessibleDefaultActionDescription = dataSet.Tables[StringResolver.Resolve(-1551285014)].Rows[i][StringResolver.Resolve(-1551294540)].ToString();
-                tile.DoubleClick += new EventHandler(TileDoubleClick);
-                tile.Click += new EventHandler(TileClick);
-                string status = dataSet.Tables[StringResolver.Resolve(-1551285014)].Rows[i][StringResolver.Resolve(-1551295806)].ToString();
-                if (status == StringResolver.Resolve(-1551278500) || status == string.Empty) {
-                    tile.ImageLocation = Application.StartupPath + StringResolver.Resolve(-1551295790);
-                } else if (status == StringResolver.Resolve(-1551284938)) {
-                    tile.ImageLocation = Application.StartupPath + StringResolver.Resolve(-1551295747);
-                } else if (status == StringResolver.Resolve(-1551301615)) {
-                    tile.ImageLocation = Application.StartupPath + StringResolver.Resolve(-1551295843);
-                }
-                nameLabel.AutoSize = true;
-                nameLabel.BackColor = System.Drawing.Color.Transparent;
-                nameLabel.Font = new System.Drawing.Font(StringResolver.Resolve(-1551295824), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-                nameLabel.Location = new System.Drawing.Point(x, y - 15);
-                nameLabel.Name = StringResolver.Resolve(-1551295923) + i.ToString();
-                nameLabel.Size = new System.Drawing.Size(8, 7);
-                nameLabel.TabIndex = 0;
-                nameLabel.Text = StringResolver.Resolve(-1551295913);
-                nameLabel.Text = dataSet.Tables[StringResolver.Resolve(-1551285014)].Rows[i][StringResolver.Resolve(-1551270655)].ToString();
-                timeLabel.AutoSize = true;
-                timeLabel.BackColor = System.Drawing.Color.Transparent;
-                timeLabel.Font = new System.Drawing.Font(StringResolver.Resolve(-1551295824), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-                timeLabel.Location = new System.Drawing.Point(x, y + 63);
-                timeLabel.Name = StringResolver.Resolve(-1551295923) + i.ToString();
-                timeLabel.Size = new System.Drawing.Size(8, 7);
-                timeLabel.TabIndex = 0;
-                timeLabel.Text = StringResolver.Resolve(-1551295913);
-                if (status == StringResolver.Resolve(-1551284938)) {
-                    DateTime startTime = Convert.ToDateTime(dataSet.Tables[StringResolver.Resolve(-1551285014)].Rows[i][StringResolver.Resolve(-1551295892)].ToString());
-                    DateTime now = Convert.ToDateTime(DateTime.Now);
-                    TimeSpan elapsed = now - startTime;
-                    if (elapsed.Hours > 0) {
-                        timeLabel.Text = elapsed.Hours + StringResolver.Resolve(-1551295982) + elapsed.Minutes + StringResolver.Resolve(-1551295956);
+                    if (x > 20) {
+                        x = x + 130;
                     } else {
-                        timeLabel.Text = elapsed.Minutes + StringResolver.Resolve(-1551295956);
+                        x = x + 1;
+                    }
+                    if (x > tilePanel.Width - 100) {
+                        y = y + 110;
+                        x = 21;
+                    }
+                    tile.Location = new System.Drawing.Point(x, y);
+                    tile.BorderStyle = BorderStyle.FixedSingle;
+                    tile.Name = StringResolver.Resolve(-1551295686) + i.ToString();
+                    tile.Size = new System.Drawing.Size(110, 60);
+                    tile.SizeMode = PictureBoxSizeMode.AutoSize;
+                    tile.Cursor = Cursors.Hand;
+                    tile.AccessibleName = dataSet.Tables[StringResolver.Resolve(-1551285014)].Rows[i][StringResolver.Resolve(-1551270539)].ToString();
+                    tile.AccessibleDefaultActionDescription = dataSet.Tables[StringResolver.Resolve(-1551285014)].Rows[i][StringResolver.Resolve(-1551294540)].ToString();
+                    tile.DoubleClick += new EventHandler(TileDoubleClick);
+                    tile.Click += new EventHandler(TileClick);
+                    string status = dataSet.Tables[StringResolver.Resolve(-1551285014)].Rows[i][StringResolver.Resolve(-1551295806)].ToString();
+                    if (status == StringResolver.Resolve(-1551278500) || status == string.Empty) {
+                        tile.ImageLocation = Application.StartupPath + StringResolver.Resolve(-1551295790);
+                    } else if (status == StringResolver.Resolve(-1551284938)) {
+                        tile.ImageLocation = Application.StartupPath + StringResolver.Resolve(-1551295747);
+                    } else if (status == StringResolver.Resolve(-1551301615)) {
+                        tile.ImageLocation = Application.StartupPath + StringResolver.Resolve(-1551295843);
+                    }
+                    nameLabel.AutoSize = true;
+                    nameLabel.BackColor = System.Drawing.Color.Transparent;
+                    nameLabel.Font = new System.Drawing.Font(StringResolver.Resolve(-1551295824), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+                    nameLabel.Location = new System.Drawing.Point(x, y - 15);
+                    nameLabel.Name = StringResolver.Resolve(-1551295923) + i.ToString();
+                    nameLabel.Size = new System.Drawing.Size(8, 7);
+                    nameLabel.TabIndex = 0;
+                    nameLabel.Text = StringResolver.Resolve(-1551295913);
+                    nameLabel.Text = dataSet.Tables[StringResolver.Resolve(-1551285014)].Rows[i][StringResolver.Resolve(-1551270655)].ToString();
+                    timeLabel.AutoSize = true;
+                    timeLabel.BackColor = System.Drawing.Color.Transparent;
+                    timeLabel.Font = new System.Drawing.Font(StringResolver.Resolve(-1551295824), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+                    timeLabel.Location = new System.Drawing.Point(x, y + 63);
+                    timeLabel.Name = StringResolver.Resolve(-1551295923) + i.ToString();
+                    timeLabel.Size = new System.Drawing.Size(8, 7);
+                    timeLabel.TabIndex = 0;
+                    timeLabel.Text = StringResolver.Resolve(-1551295913);
+                    if (status == StringResolver.Resolve(-1551284938)) {
+                        DateTime startTime = Convert.ToDateTime(dataSet.Tables[StringResolver.Resolve(-1551285014)].Rows[i][StringResolver.Resolve(-1551295892)].ToString());
+                        DateTime now = Convert.ToDateTime(DateTime.Now);
+                        TimeSpan elapsed = now - startTime;
+                        if (elapsed.Hours > 0) {
+                            timeLabel.Text = elapsed.Hours + StringResolver.Resolve(-1551295982) + elapsed.Minutes + StringResolver.Resolve(-1551295956);
+                        } else {
+                            timeLabel.Text = elapsed.Minutes + StringResolver.Resolve(-1551295956);
+                        }
+                    }
+                    else if (status == StringResolver.Resolve(-1551278500)) {
+                        timeLabel.Text = StringResolver.Resolve(-1551295883);
+                    }
+                    else if (status == StringResolver.Resolve(-1551301615)) {
+                        timeLabel.Text = StringResolver.Resolve(-1551289190);
+                    }
+                    if (timeLabel.Text.Length > 18) {
+                        timeLabel.Text = timeLabel.Text.Substring(0, 18);
                     }
                 }
-                else if (status == StringResolver.Resolve(-1551278500)) {
-                    timeLabel.Text = StringResolver.Resolve(-1551295883);
-                }
-                else if (status == StringResolver.Resolve(-1551301615)) {
-                    timeLabel.Text = StringResolver.Resolve(-1551289190);
-                }
-                if (timeLabel.Text.Length > 18) {
-                    timeLabel.Text = timeLabel.Text.Substring(0, 18);
-                }
+                connection.Dispose();
+                adapter.Dispose();
+                dataSet.Dispose();
             }
-            connection.Dispose();
-            adapter.Dispose();
-            dataSet.Dispose();
         }
         catch (Exception er) {
             ErrorLogger2.LogError(er.Message + Environment.NewLine + er.StackTrace.ToString(), Text, DateTime.Now.ToString());

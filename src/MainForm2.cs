@@ -97,6 +97,11 @@ public sealed class MainForm2 : Form
 
     private string receivedData = string.Empty;
 
+    /// <summary>
+    /// Guards receivedData and dataReady, which the serial worker thread and the poll timer share.
+    /// </summary>
+    private readonly object receivedLock = new object();
+
     public MainForm2()
     {
         this.InitializeComponent();
@@ -223,12 +228,15 @@ public sealed class MainForm2 : Form
     {
         try
         {
-            this.receivedData = this.receivedData + this.serialPort.ReadExisting();
-            // A reading counts as complete once 21 characters have built up. Extra characters that
-            // arrive before the next tick stay in the same buffer.
-            if (this.receivedData.Length >= 21)
+            lock (this.receivedLock)
             {
-                this.dataReady = 1;
+                this.receivedData = this.receivedData + this.serialPort.ReadExisting();
+                // A reading counts as complete once 21 characters have built up. Extra characters
+                // that arrive before the next tick stay in the same buffer.
+                if (this.receivedData.Length >= 21)
+                {
+                    this.dataReady = 1;
+                }
             }
         }
         catch (Exception ex)
@@ -277,22 +285,24 @@ public sealed class MainForm2 : Form
     {
         try
         {
-            SqlConnection connection = new SqlConnection(ConnectionSettings.BuildConnectionString());
-            string query = StringResolver.Resolve(-1551282393);
-            connection.Open();
-            SqlCommand command = new SqlCommand(query, connection);
-            command.Parameters.Add(StringResolver.Resolve(-1551282531), SqlDbType.VarChar);
-            command.Parameters[StringResolver.Resolve(-1551282531)].Value = data;
-            command.Parameters.Add(StringResolver.Resolve(-1551282514), SqlDbType.DateTime);
-            command.Parameters[StringResolver.Resolve(-1551282514)].Value = System.DateTime.Now.ToShortDateString();
-            command.Parameters.Add(StringResolver.Resolve(-1551282501), SqlDbType.VarChar);
-            command.Parameters[StringResolver.Resolve(-1551282501)].Value = System.DateTime.Now.ToShortTimeString();
-            command.Parameters.Add(StringResolver.Resolve(-1551282505), SqlDbType.VarChar);
-            // Only the second character of the raw prefix is stored.
-            prefix = prefix.Substring(1, 1);
-            command.Parameters[StringResolver.Resolve(-1551282505)].Value = prefix + StringResolver.Resolve(-1551282620);
-            command.ExecuteNonQuery();
-            connection.Close();
+            using (SqlConnection connection = new SqlConnection(ConnectionSettings.BuildConnectionString()))
+            {
+                string query = StringResolver.Resolve(-1551282393);
+                connection.Open();
+                SqlCommand command = new SqlCommand(query, connection);
+                command.Parameters.Add(StringResolver.Resolve(-1551282531), SqlDbType.VarChar);
+                command.Parameters[StringResolver.Resolve(-1551282531)].Value = data;
+                command.Parameters.Add(StringResolver.Resolve(-1551282514), SqlDbType.DateTime);
+                command.Parameters[StringResolver.Resolve(-1551282514)].Value = System.DateTime.Now.ToShortDateString();
+                command.Parameters.Add(StringResolver.Resolve(-1551282501), SqlDbType.VarChar);
+                command.Parameters[StringResolver.Resolve(-1551282501)].Value = System.DateTime.Now.ToShortTimeString();
+                command.Parameters.Add(StringResolver.Resolve(-1551282505), SqlDbType.VarChar);
+                // Only the second character of the raw prefix is stored.
+                prefix = prefix.Substring(1, 1);
+                command.Parameters[StringResolver.Resolve(-1551282505)].Value = prefix + StringResolver.Resolve(-1551282620);
+                command.ExecuteNonQuery();
+                connection.Close();
+            }
         }
         catch (Exception ex)
         {
@@ -308,24 +318,27 @@ public sealed class MainForm2 : Form
     {
         try
         {
-            if (MainForm2.ResetRequested)
+            lock (this.receivedLock)
             {
-                MainForm2.ResetRequested = false;
-                // A reset request replaces the buffer with a fixed value and handles it as if it
-                // had come from the device.
-                this.receivedData = StringResolver.Resolve(-1551282571);
-                this.dataReady = 1;
-            }
+                if (MainForm2.ResetRequested)
+                {
+                    MainForm2.ResetRequested = false;
+                    // A reset request replaces the buffer with a fixed value and handles it as if
+                    // it had come from the device.
+                    this.receivedData = StringResolver.Resolve(-1551282571);
+                    this.dataReady = 1;
+                }
 
-            if (this.dataReady == 1)
-            {
-                this.ProcessReceivedData(this.receivedData);
-                LogWriter.WriteLog(this.receivedData, System.DateTime.Now.ToShortDateString() + StringResolver.Resolve(-1551282667) + System.DateTime.Now.ToShortTimeString());
-                MainForm3.PendingNavigation = 1;
-                // The buffer is cleared after handling. Characters that arrived during handling
-                // are discarded with it.
-                this.receivedData = string.Empty;
-                this.dataReady = 0;
+                if (this.dataReady == 1)
+                {
+                    this.ProcessReceivedData(this.receivedData);
+                    LogWriter.WriteLog(this.receivedData, System.DateTime.Now.ToShortDateString() + StringResolver.Resolve(-1551282667) + System.DateTime.Now.ToShortTimeString());
+                    MainForm3.PendingNavigation = 1;
+                    // The buffer is cleared after handling. The serial thread waits meanwhile, so
+                    // characters that arrive during handling stay in the port for the next reading.
+                    this.receivedData = string.Empty;
+                    this.dataReady = 0;
+                }
             }
 
             if (MainForm2.BalloonPending == 1)
@@ -336,7 +349,13 @@ public sealed class MainForm2 : Form
 
             // The send time is matched against the short time string, so the match holds for one
             // minute only. A failed send leaves the status null and retries on each tick within
-            // that minute.
+            // that minute. Outside that minute the status is cleared, so the mail goes again the
+            // next day.
+            if (this.sendTime != System.DateTime.Now.ToShortTimeString())
+            {
+                this.mailSentStatus = null;
+            }
+
             if (this.sendTime == System.DateTime.Now.ToShortTimeString() && this.autoMailEnabled && this.mailSentStatus == null)
             {
                 this.SendSummaryMail();

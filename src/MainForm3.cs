@@ -44,7 +44,7 @@ public sealed class MainForm3 : Form
                 {
                     // The panel holds one embedded view at a time. It is cleared before the new
                     // form is added.
-                    ContentPanel.Controls.Clear();
+                    ClearContentPanel();
                     RecordsForm2 LauncherForm = new RecordsForm2();
                     // A Form must stop being top level before it can be added as a child control.
                     // Adding a top-level form to a panel throws.
@@ -77,7 +77,7 @@ public sealed class MainForm3 : Form
         {
             try
             {
-                ContentPanel.Controls.Clear();
+                ClearContentPanel();
                 AboutForm AboutForm = new AboutForm();
                 AboutForm.TopLevel = false;
                 ContentPanel.Controls.Add(AboutForm);
@@ -96,7 +96,7 @@ public sealed class MainForm3 : Form
             {
                 if (AccountForm.PermissionOne)
                 {
-                    ContentPanel.Controls.Clear();
+                    ClearContentPanel();
                     RecordListForm RecordListForm = new RecordListForm();
                     RecordListForm.TopLevel = false;
                     ContentPanel.Controls.Add(RecordListForm);
@@ -125,17 +125,19 @@ public sealed class MainForm3 : Form
         {
             try
             {
-                SqlConnection Coon = new SqlConnection(ConnectionSettings.BuildConnectionString());
-                Coon.Open();
-                SqlCommand command1 = new SqlCommand(StringResolver.Resolve(-1551284737), Coon);
-                SqlDataReader dr1 = command1.ExecuteReader();
-                while (dr1.Read())
+                using (SqlConnection Coon = new SqlConnection(ConnectionSettings.BuildConnectionString()))
                 {
-                    // Concatenates onto the current Text, so calling this twice repeats the
-                    // suffix.
-                    this.Text = this.Text + StringResolver.Resolve(-1551284805) + dr1[StringResolver.Resolve(-1551284815)].ToString();
+                    Coon.Open();
+                    SqlCommand command1 = new SqlCommand(StringResolver.Resolve(-1551284737), Coon);
+                    SqlDataReader dr1 = command1.ExecuteReader();
+                    while (dr1.Read())
+                    {
+                        // Concatenates onto the current Text, so calling this twice repeats the
+                        // suffix.
+                        this.Text = this.Text + StringResolver.Resolve(-1551284805) + dr1[StringResolver.Resolve(-1551284815)].ToString();
+                    }
+                    Coon.Close();
                 }
-                Coon.Close();
             }
             catch (Exception ex)
             {
@@ -305,7 +307,7 @@ public sealed class MainForm3 : Form
             {
                 if (AccountForm.PermissionTwo)
                 {
-                    ContentPanel.Controls.Clear();
+                    ClearContentPanel();
                     RecordBrowserForm RecordBrowserForm = new RecordBrowserForm();
                     RecordBrowserForm.TopLevel = false;
                     ContentPanel.Controls.Add(RecordBrowserForm);
@@ -349,7 +351,7 @@ public sealed class MainForm3 : Form
             {
                 if (AccountForm.PermissionThree)
                 {
-                    ContentPanel.Controls.Clear();
+                    ClearContentPanel();
                     // The same form type that _MultiScreen opens top level on the second monitor
                     // is embedded here as a child view.
                     SecondScreenForm SecondScreenForm = new SecondScreenForm();
@@ -469,7 +471,7 @@ public sealed class MainForm3 : Form
             {
                 if (AccountForm.PermissionSix)
                 {
-                    ContentPanel.Controls.Clear();
+                    ClearContentPanel();
                     CustomerForm CustomerForm = new CustomerForm();
                     CustomerForm.TopLevel = false;
                     ContentPanel.Controls.Add(CustomerForm);
@@ -550,6 +552,20 @@ public sealed class MainForm3 : Form
         }
 
         /// <summary>
+        /// Empties the content panel and disposes the view it held, before another is embedded.
+        /// </summary>
+        private void ClearContentPanel()
+        {
+            Control[] views = new Control[ContentPanel.Controls.Count];
+            ContentPanel.Controls.CopyTo(views, 0);
+            ContentPanel.Controls.Clear();
+            foreach (Control view in views)
+            {
+                view.Dispose();
+            }
+        }
+
+        /// <summary>
         /// Sizes the content panel from the window and stores the result in statics for other
         /// screens to read. For example, a 1000 x 700 window gives a 980 x 550 panel. Setting
         /// PendingNavigation here makes the next timer tick rebuild the current view at the new
@@ -586,7 +602,7 @@ public sealed class MainForm3 : Form
             {
                 if (AccountForm.PermissionThree)
                 {
-                    ContentPanel.Controls.Clear();
+                    ClearContentPanel();
                     MainForm MainForm = new MainForm();
                     MainForm.TopLevel = false;
                     ContentPanel.Controls.Add(MainForm);

@@ -50,7 +50,12 @@ internal sealed class PasswordCipher
 		CryptoStream cStreamEnc = new CryptoStream(mStreamEnc, cTransform, CryptoStreamMode.Read);
 		byte[] resultEnc = new byte[inputEnc.Length];
 		
-		int iTotalEnc = cStreamEnc.Read(resultEnc, 0, resultEnc.Length);
+		int iTotalEnc = 0;
+		int iRead;
+		while ((iRead = cStreamEnc.Read(resultEnc, iTotalEnc, resultEnc.Length - iTotalEnc)) > 0)
+		{
+			iTotalEnc += iRead;
+		}
 		mStreamEnc.Close();
 		cStreamEnc.Close();
 		

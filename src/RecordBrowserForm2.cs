@@ -74,30 +74,33 @@ public sealed class RecordBrowserForm2 : Form
     {
         try
         {
-            var connection = new SqlConnection(ConnectionSettings.BuildConnectionString());
-            string queryString = @"Delete From TBLDETAILTRANS where TGLTRANS = @tglTrans and EmpID = @empId";
-            connection.Open();
-            SqlCommand myCommand = new SqlCommand(queryString, connection);
-            // The values come from the clicked row: CurrentUser holds column 3 and SessionCode
-            // holds column 4.
-            myCommand.Parameters.AddWithValue("@tglTrans", StockEntryForm.CurrentUser ?? string.Empty);
-            myCommand.Parameters.AddWithValue("@empId", StockEntryForm.SessionCode ?? string.Empty);
-            myCommand.ExecuteNonQuery();
-            connection.Close();
-            myCommand.Dispose();
-            connection.Dispose();
-            // The connection string has to be set again after Dispose before the connection can be
-            // reopened.
-            connection.ConnectionString = ConnectionSettings.BuildConnectionString();
-            connection.Open();
-            myCommand.CommandText = @"Delete From TBLMASTERTRANS where RECEIPT = @receipt and EmpID = @empId";
-            // Parameters are cleared so the second statement does not carry the names bound for
-            // the first.
-            myCommand.Parameters.Clear();
-            myCommand.Parameters.AddWithValue("@receipt", StockEntryForm.SessionCode ?? string.Empty);
-            myCommand.Parameters.AddWithValue("@empId", StockEntryForm.CurrentUser ?? string.Empty);
-            myCommand.Connection = connection;
-            myCommand.ExecuteNonQuery();
+            using (var connection = new SqlConnection(ConnectionSettings.BuildConnectionString()))
+            {
+                string queryString = @"Delete From TBLDETAILTRANS where TGLTRANS = @tglTrans and EmpID = @empId";
+                connection.Open();
+                SqlCommand myCommand = new SqlCommand(queryString, connection);
+                // The values come from the clicked row: CurrentUser holds column 3 and SessionCode
+                // holds column 4.
+                myCommand.Parameters.AddWithValue("@tglTrans", StockEntryForm.CurrentUser ?? string.Empty);
+                myCommand.Parameters.AddWithValue("@empId", StockEntryForm.SessionCode ?? string.Empty);
+                myCommand.ExecuteNonQuery();
+                connection.Close();
+                myCommand.Dispose();
+                connection.Dispose();
+                // The connection string has to be set again after Dispose before the connection can be
+                // reopened.
+                connection.ConnectionString = ConnectionSettings.BuildConnectionString();
+                connection.Open();
+                myCommand.CommandText = @"Delete From TBLMASTERTRANS where TGLTRANS = @tglTrans and EmpID = @empId";
+                // Parameters are cleared so the second statement does not carry the names bound for
+                // the first.
+                myCommand.Parameters.Clear();
+                myCommand.Parameters.AddWithValue("@tglTrans", StockEntryForm.CurrentUser ?? string.Empty);
+                myCommand.Parameters.AddWithValue("@empId", StockEntryForm.SessionCode ?? string.Empty);
+                myCommand.Connection = connection;
+                myCommand.ExecuteNonQuery();
+                myCommand.Dispose();
+            }
             // This message appears only when both deletes complete; an exception skips it and is
             // only logged.
             MessageBox.Show("Data Sukses di Hapus", "OK", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

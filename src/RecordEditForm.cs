@@ -82,7 +82,7 @@ public sealed class RecordEditForm : Form
             // The stored KODE is compared with '-', '\', '/' and '.' removed, but the typed text
             // is not. For example, typing AB12 matches a stored AB-12, while typing AB-12 does
             // not.
-            string query = SqlFragments.jy + " WHERE REPLACE(REPLACE(REPLACE(REPLACE(KODE,'-',''),'\\',''),'/',''),'.','') = @KODE";
+            string query = "SELECT * FROM " + SqlFragments.jy + " WHERE REPLACE(REPLACE(REPLACE(REPLACE(KODE,'-',''),'\\',''),'/',''),'.','') = @KODE";
             SqlCommand cmd = new SqlCommand(query, db);
             cmd.Parameters.Add("@KODE", SqlDbType.VarChar);
             cmd.Parameters["@KODE"].Value = idTextBox.Text;
@@ -202,8 +202,8 @@ public sealed class RecordEditForm : Form
             string query = "INSERT INTO " + SqlFragments.jz + " (KODE,NAMA,ATASNAMA,ALAMAT,STATUS) VALUES (@KODE,@NAMA,@ATASNAMA,@ALAMAT,@STATUS)";
             db.Open();
             SqlCommand cmd = new SqlCommand(query, db);
-            cmd.Parameters.Add("@KODE" + SqlFragments.jz, SqlDbType.VarChar);
-            cmd.Parameters["@KODE" + SqlFragments.jz].Value = idTextBox.Text;
+            cmd.Parameters.Add("@KODE", SqlDbType.VarChar);
+            cmd.Parameters["@KODE"].Value = idTextBox.Text;
             cmd.Parameters.Add("@NAMA", SqlDbType.VarChar);
             cmd.Parameters["@NAMA"].Value = nameTextBox.Text;
             cmd.Parameters.Add("@ATASNAMA", SqlDbType.VarChar);

@@ -169,7 +169,7 @@ public class ResultForm : Form
         // 
         // cmdCancel
         // 
-        this.cmdCancel.DialogResult = DialogResult.Cancel;
+        this.cmdCancel.DialogResult = DialogResult.None;
         this.cmdCancel.Location = new Point(268, 96);
         this.cmdCancel.Name = "cmdCancel";
         this.cmdCancel.Size = new Size(124, 35);

@@ -102,7 +102,7 @@ public sealed partial class SecondScreenForm : Form
                 // While the "+GÜN" placeholder stands, the chosen day is listed. Style 102 writes
                 // the date with dots, year first, and its first 10 characters are compared with
                 // the picker date.
-                SipSql = "SELECT * FROM " + Otel + ".dbo.ADISYONLAR WHERE (" + SqlFragments.ReservationFilter + ") AND SUBSTRING(CONVERT(NVARCHAR, Tarih, 102), 1, 10) = '" + Tarih.Value.Year + "." + Tarih.Value.Month + "." + Tarih.Value.Day + "'";
+                SipSql = "SELECT * FROM " + Otel + ".dbo.ADISYONLAR WHERE (" + SqlFragments.ReservationFilter + ") AND SUBSTRING(CONVERT(NVARCHAR, Tarih, 102), 1, 10) = '" + Tarih.Value.ToString("yyyy.MM.dd", System.Globalization.CultureInfo.InvariantCulture) + "'";
             }
             else
             {
@@ -112,7 +112,7 @@ public sealed partial class SecondScreenForm : Form
                     // A search matches the table name or either guest name, newest ID first. The
                     // text is wrapped in % on both sides, so "ali" matches any value containing
                     // it.
-                    SipSql = "SELECT * FROM " + Otel + ".dbo.ADISYONLAR WHERE (" + SqlFragments.ReservationFilter + ") AND (MasaAd LIKE @Aranan) OR (AdiSoyadi LIKE @Aranan) OR (AdiSoyadi2 LIKE @Aranan) ORDER BY ID DESC";
+                    SipSql = "SELECT * FROM " + Otel + ".dbo.ADISYONLAR WHERE (" + SqlFragments.ReservationFilter + ") AND ((MasaAd LIKE @Aranan) OR (AdiSoyadi LIKE @Aranan) OR (AdiSoyadi2 LIKE @Aranan)) ORDER BY ID DESC";
                     AranacakIfade = "%" + Metin.Text + "%";
                 }
 
@@ -120,7 +120,7 @@ public sealed partial class SecondScreenForm : Form
                 // query, so the fill throws, the error is logged and the grid keeps its rows.
                 if (Metin.Text == string.Empty)
                 {
-                    SipSql = "SELECT * FROM " + Otel + ".dbo.ADISYONLAR WHERE (" + SqlFragments.ReservationFilter + ") AND SUBSTRING(CONVERT(NVARCHAR, Tarih, 102), 1, 10) = '" + Tarih.Value.Year + "." + Tarih.Value.Month + "." + Tarih.Value.Day + "'";
+                    SipSql = "SELECT * FROM " + Otel + ".dbo.ADISYONLAR WHERE (" + SqlFragments.ReservationFilter + ") AND SUBSTRING(CONVERT(NVARCHAR, Tarih, 102), 1, 10) = '" + Tarih.Value.ToString("yyyy.MM.dd", System.Globalization.CultureInfo.InvariantCulture) + "'";
                 }
             }
 

@@ -48,31 +48,32 @@ public sealed class SettingsForm2 : System.Windows.Forms.Form
     {
         try
         {
+            bool failed = false;
             if (this.ck_server_durum.Checked)
             {
-                WritePrivateProfileString("durum", "server", "1", global::System.Windows.Forms.Application.StartupPath + "\\pos_config_boy.ini");
+                failed |= WritePrivateProfileString("durum", "server", "1", global::System.Windows.Forms.Application.StartupPath + "\\pos_config_boy.ini") == 0;
             }
             else
             {
-                WritePrivateProfileString("durum", "server", "0", global::System.Windows.Forms.Application.StartupPath + "\\pos_config_boy.ini");
+                failed |= WritePrivateProfileString("durum", "server", "0", global::System.Windows.Forms.Application.StartupPath + "\\pos_config_boy.ini") == 0;
             }
 
             if (this.ck_client_durum.Checked)
             {
-                WritePrivateProfileString("durum", "client", "1", global::System.Windows.Forms.Application.StartupPath + "\\pos_config_boy.ini");
+                failed |= WritePrivateProfileString("durum", "client", "1", global::System.Windows.Forms.Application.StartupPath + "\\pos_config_boy.ini") == 0;
             }
             else
             {
-                WritePrivateProfileString("durum", "client", "0", global::System.Windows.Forms.Application.StartupPath + "\\pos_config_boy.ini");
+                failed |= WritePrivateProfileString("durum", "client", "0", global::System.Windows.Forms.Application.StartupPath + "\\pos_config_boy.ini") == 0;
             }
 
             if (this.ck_yemekmi.Checked)
             {
-                WritePrivateProfileString("durum", "porsiyon", "1", global::System.Windows.Forms.Application.StartupPath + "\\pos_config_boy.ini");
+                failed |= WritePrivateProfileString("durum", "porsiyon", "1", global::System.Windows.Forms.Application.StartupPath + "\\pos_config_boy.ini") == 0;
             }
             else
             {
-                WritePrivateProfileString("durum", "porsiyon", "0", global::System.Windows.Forms.Application.StartupPath + "\\pos_config_boy.ini");
+                failed |= WritePrivateProfileString("durum", "porsiyon", "0", global::System.Windows.Forms.Application.StartupPath + "\\pos_config_boy.ini") == 0;
             }
 
             // "sure" holds the re-ask interval. When its box is checked, the text box content is
@@ -80,11 +81,17 @@ public sealed class SettingsForm2 : System.Windows.Forms.Form
             // loader reads "0" as off.
             if (this.ck_bilgisayarAdi.Checked)
             {
-                WritePrivateProfileString("durum", "sure", this.txt_sure.Text, global::System.Windows.Forms.Application.StartupPath + "\\pos_config_boy.ini");
+                failed |= WritePrivateProfileString("durum", "sure", this.txt_sure.Text, global::System.Windows.Forms.Application.StartupPath + "\\pos_config_boy.ini") == 0;
             }
             else
             {
-                WritePrivateProfileString("durum", "sure", "0", global::System.Windows.Forms.Application.StartupPath + "\\pos_config_boy.ini");
+                failed |= WritePrivateProfileString("durum", "sure", "0", global::System.Windows.Forms.Application.StartupPath + "\\pos_config_boy.ini") == 0;
+            }
+
+            // A write that fails is raised here, so the saved message below is not shown.
+            if (failed)
+            {
+                throw new System.IO.IOException(global::System.Windows.Forms.Application.StartupPath + "\\pos_config_boy.ini");
             }
 
             // The two static fields are set before Show so that ResultForm can read the message
@@ -147,10 +154,9 @@ public sealed class SettingsForm2 : System.Windows.Forms.Form
 
             System.Text.StringBuilder buffer4 = new System.Text.StringBuilder(255);
             GetPrivateProfileString("durum", "sure", string.Empty, buffer4, 255, global::System.Windows.Forms.Application.StartupPath + "\\pos_config_boy.ini");
-            // Any value other than "0" checks the interval box. This includes the empty string
-            // returned when the key is missing, so a file that has never been saved shows the box
-            // checked with an empty interval.
-            if (buffer4.ToString() != "0")
+            // Any value other than "0" checks the interval box. A missing key reads back as the
+            // empty string and leaves the box unchecked.
+            if (buffer4.ToString() != "0" && buffer4.Length != 0)
             {
                 this.ck_bilgisayarAdi.Checked = true;
                 this.txt_sure.Text = buffer4.ToString();

@@ -47,8 +47,8 @@ public sealed class SummaryReport2 : ReportClass
     }
 
     /// <summary>
-    /// These accessors assume the report keeps exactly this section order, with indexes 0 to 4
-    /// running from header to footer.
+    /// These accessors assume the report keeps exactly the designer's section order: report
+    /// header, page header, detail, report footer and page footer at indexes 0 to 4.
     /// </summary>
     public Section ReportHeaderSection()
     {
@@ -67,11 +67,11 @@ public sealed class SummaryReport2 : ReportClass
 
     public Section PageFooterSection()
     {
-        return this.ReportDefinition.Sections[3];
+        return this.ReportDefinition.Sections[4];
     }
 
     public Section ReportFooterSection()
     {
-        return this.ReportDefinition.Sections[4];
+        return this.ReportDefinition.Sections[3];
     }
 }

@@ -43,6 +43,26 @@ internal static class Helpers
         return text.Split(new[] { marker }, StringSplitOptions.RemoveEmptyEntries);
     }
 
+    [DllImport("libc", EntryPoint = "symlink")]
+    private static extern int CreateSymbolicLink(string target, string path);
+
+    /// <summary>
+    /// Puts a link to a missing folder at the file's place, so every write to it fails and every
+    /// read gives the default, as with a folder the program may not write.
+    /// </summary>
+    public static string Unwritable(string fileName)
+    {
+        string path = Path.Combine(Application.StartupPath, fileName);
+        File.Delete(path);
+        CreateSymbolicLink("/nonexistent/folder/" + fileName, path);
+        return path;
+    }
+
+    public static void Call(object owner, string method, params object[] arguments)
+    {
+        owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, arguments);
+    }
+
     public static T Field<T>(object owner, string name)
     {
         return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
