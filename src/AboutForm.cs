@@ -26,7 +26,9 @@ public class AboutForm : Form {
             ReadProfileString(StringResolver.Resolve(-1551278389), StringResolver.Resolve(-1551278374),
                     string.Empty, imagePath, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
             if (imagePath.ToString() != StringResolver.Resolve(-1551278358)) {
-                logoPictureBox.Image = Image.FromFile(imagePath.ToString());
+                using (Image logo = Image.FromFile(imagePath.ToString())) {
+                    logoPictureBox.Image = new Bitmap(logo);
+                }
                 StringBuilder sizeMode = new System.Text.StringBuilder(255);
                 ReadProfileString(StringResolver.Resolve(-1551278389), StringResolver.Resolve(-1551278361), string.Empty, sizeMode, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
                 if (sizeMode.ToString() == StringResolver.Resolve(-1551278456)) {
@@ -65,6 +67,9 @@ public class AboutForm : Form {
     protected override void Dispose(bool disposing) {
         if (disposing && components != null) {
             components.Dispose();
+        }
+        if (disposing && logoPictureBox.Image != null) {
+            logoPictureBox.Image.Dispose();
         }
         base.Dispose(disposing);
     }

@@ -126,34 +126,36 @@ public sealed partial class ArchiveForm : Form
     {
         try
         {
-            SqlConnection connection1 = new SqlConnection(ConnectionSettings.BuildConnectionString());
-            connection1.Open();
-            string commandText = StringResolver.Resolve(-1551250226) + this.ID_GRUPY + StringResolver.Resolve(-1551301363);
-            SqlCommand command1 = new SqlCommand(commandText, connection1);
-            SqlDataReader reader1 = command1.ExecuteReader();
-
-            // Each row overwrites the fields, so the last row wins. With no rows, which happens at
-            // load when ID_GRUPY is 0, the fields keep their previous text.
-            while (reader1.Read())
+            using (SqlConnection connection1 = new SqlConnection(ConnectionSettings.BuildConnectionString()))
             {
-                this.txt_nazwa.Text = reader1[StringResolver.Resolve(-1551270655)].ToString();
-                this.TextBox7.Text = reader1[StringResolver.Resolve(-1551250248)].ToString();
+                connection1.Open();
+                string commandText = StringResolver.Resolve(-1551250226) + this.ID_GRUPY + StringResolver.Resolve(-1551301363);
+                SqlCommand command1 = new SqlCommand(commandText, connection1);
+                SqlDataReader reader1 = command1.ExecuteReader();
 
-                // In view-only mode only the name and TextBox7 are filled. The other fields keep
-                // whatever they held before.
-                if (!this.isViewOnly)
+                // Each row overwrites the fields, so the last row wins. With no rows, which happens at
+                // load when ID_GRUPY is 0, the fields keep their previous text.
+                while (reader1.Read())
                 {
-                    this.TextBox5.Text = reader1[StringResolver.Resolve(-1551250249)].ToString();
-                    this.tb_Email.Text = reader1[StringResolver.Resolve(-1551270637)].ToString();
-                    this.TextBox3.Text = reader1[StringResolver.Resolve(-1551250365)].ToString();
-                    this.TextBox1.Text = reader1[StringResolver.Resolve(-1551250338)].ToString();
-                    this.TextBox2.Text = reader1[StringResolver.Resolve(-1551250347)].ToString();
-                    this.TextBox10.Text = reader1[StringResolver.Resolve(-1551250336)].ToString();
-                    this.txtNotatka.Text = reader1[StringResolver.Resolve(-1551270609)].ToString();
-                }
-            }
+                    this.txt_nazwa.Text = reader1[StringResolver.Resolve(-1551270655)].ToString();
+                    this.TextBox7.Text = reader1[StringResolver.Resolve(-1551250248)].ToString();
 
-            connection1.Close();
+                    // In view-only mode only the name and TextBox7 are filled. The other fields keep
+                    // whatever they held before.
+                    if (!this.isViewOnly)
+                    {
+                        this.TextBox5.Text = reader1[StringResolver.Resolve(-1551250249)].ToString();
+                        this.tb_Email.Text = reader1[StringResolver.Resolve(-1551270637)].ToString();
+                        this.TextBox3.Text = reader1[StringResolver.Resolve(-1551250365)].ToString();
+                        this.TextBox1.Text = reader1[StringResolver.Resolve(-1551250338)].ToString();
+                        this.TextBox2.Text = reader1[StringResolver.Resolve(-1551250347)].ToString();
+                        this.TextBox10.Text = reader1[StringResolver.Resolve(-1551250336)].ToString();
+                        this.txtNotatka.Text = reader1[StringResolver.Resolve(-1551270609)].ToString();
+                    }
+                }
+
+                connection1.Close();
+            }
         }
         catch (Exception exception1)
         {
@@ -487,42 +489,44 @@ StringResolver.Resolve(-1551301841)
     {
         try
         {
-            SqlConnection connection1 = new SqlConnection(ConnectionSettings.BuildConnectionString());
-            string commandText = StringResolver.Resolve(-1551253064);
-            connection1.Open();
-            SqlCommand command3 = new SqlCommand(commandText, connection1);
-            command3.Parameters.Add(StringResolver.Resolve(-1551270891), System.Data.SqlDbType.VarChar);
-            command3.Parameters[StringResolver.Resolve(-1551270891)].Value = this.txt_nazwa.Text;
-            command3.Parameters.Add(StringResolver.Resolve(-1551253266), System.Data.SqlDbType.VarChar);
-            command3.Parameters[StringResolver.Resolve(-1551253266)].Value = this.TextBox7.Text;
-            command3.Parameters.Add(StringResolver.Resolve(-1551253254), System.Data.SqlDbType.VarChar);
-            command3.Parameters[StringResolver.Resolve(-1551253254)].Value = this.TextBox5.Text;
-            command3.Parameters.Add(StringResolver.Resolve(-1551270876), System.Data.SqlDbType.VarChar);
-            command3.Parameters[StringResolver.Resolve(-1551270876)].Value = this.tb_Email.Text;
-            command3.Parameters.Add(StringResolver.Resolve(-1551253257), System.Data.SqlDbType.VarChar);
-            command3.Parameters[StringResolver.Resolve(-1551253257)].Value = this.TextBox3.Text;
-            command3.Parameters.Add(StringResolver.Resolve(-1551253373), System.Data.SqlDbType.VarChar);
-            command3.Parameters[StringResolver.Resolve(-1551253373)].Value = this.TextBox1.Text;
-            command3.Parameters.Add(StringResolver.Resolve(-1551253345), System.Data.SqlDbType.Decimal);
-            // The parameter is typed Decimal, so an empty box is sent as 0. Any other text is
-            // passed as is and converted when the command runs. Text that cannot be converted
-            // throws there, and the catch below only logs it. No message is shown and the form
-            // stays in add mode.
-            if (this.TextBox2.Text == string.Empty)
+            using (SqlConnection connection1 = new SqlConnection(ConnectionSettings.BuildConnectionString()))
             {
-                command3.Parameters[StringResolver.Resolve(-1551253345)].Value = 0;
+                string commandText = StringResolver.Resolve(-1551253064);
+                connection1.Open();
+                SqlCommand command3 = new SqlCommand(commandText, connection1);
+                command3.Parameters.Add(StringResolver.Resolve(-1551270891), System.Data.SqlDbType.VarChar);
+                command3.Parameters[StringResolver.Resolve(-1551270891)].Value = this.txt_nazwa.Text;
+                command3.Parameters.Add(StringResolver.Resolve(-1551253266), System.Data.SqlDbType.VarChar);
+                command3.Parameters[StringResolver.Resolve(-1551253266)].Value = this.TextBox7.Text;
+                command3.Parameters.Add(StringResolver.Resolve(-1551253254), System.Data.SqlDbType.VarChar);
+                command3.Parameters[StringResolver.Resolve(-1551253254)].Value = this.TextBox5.Text;
+                command3.Parameters.Add(StringResolver.Resolve(-1551270876), System.Data.SqlDbType.VarChar);
+                command3.Parameters[StringResolver.Resolve(-1551270876)].Value = this.tb_Email.Text;
+                command3.Parameters.Add(StringResolver.Resolve(-1551253257), System.Data.SqlDbType.VarChar);
+                command3.Parameters[StringResolver.Resolve(-1551253257)].Value = this.TextBox3.Text;
+                command3.Parameters.Add(StringResolver.Resolve(-1551253373), System.Data.SqlDbType.VarChar);
+                command3.Parameters[StringResolver.Resolve(-1551253373)].Value = this.TextBox1.Text;
+                command3.Parameters.Add(StringResolver.Resolve(-1551253345), System.Data.SqlDbType.Decimal);
+                // The parameter is typed Decimal, so an empty box is sent as 0. Any other text is
+                // passed as is and converted when the command runs. Text that cannot be converted
+                // throws there, and the catch below only logs it. No message is shown and the form
+                // stays in add mode.
+                if (this.TextBox2.Text == string.Empty)
+                {
+                    command3.Parameters[StringResolver.Resolve(-1551253345)].Value = 0;
+                }
+                else
+                {
+                    command3.Parameters[StringResolver.Resolve(-1551253345)].Value = this.TextBox2.Text;
+                }
+                command3.Parameters.Add(StringResolver.Resolve(-1551253333), System.Data.SqlDbType.VarChar);
+                command3.Parameters[StringResolver.Resolve(-1551253333)].Value = this.TextBox10.Text;
+                command3.Parameters.Add(StringResolver.Resolve(-1551270863), System.Data.SqlDbType.VarChar);
+                command3.Parameters[StringResolver.Resolve(-1551270863)].Value = this.txtNotatka.Text;
+                command3.CommandText = commandText;
+                command3.ExecuteNonQuery();
+                connection1.Close();
             }
-            else
-            {
-                command3.Parameters[StringResolver.Resolve(-1551253345)].Value = this.TextBox2.Text;
-            }
-            command3.Parameters.Add(StringResolver.Resolve(-1551253333), System.Data.SqlDbType.VarChar);
-            command3.Parameters[StringResolver.Resolve(-1551253333)].Value = this.TextBox10.Text;
-            command3.Parameters.Add(StringResolver.Resolve(-1551270863), System.Data.SqlDbType.VarChar);
-            command3.Parameters[StringResolver.Resolve(-1551270863)].Value = this.txtNotatka.Text;
-            command3.CommandText = commandText;
-            command3.ExecuteNonQuery();
-            connection1.Close();
             System.Windows.Forms.MessageBox.Show(StringResolver.Resolve(-1551253317), StringResolver.Resolve(-1551280824), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
             this.klienci();
             // The list is reloaded before the reset so that the new group is present once browse
@@ -591,40 +595,42 @@ StringResolver.Resolve(-1551301841)
     {
         try
         {
-            SqlConnection connection1 = new SqlConnection(ConnectionSettings.BuildConnectionString());
-            // The row is chosen by the id joined into the command text, while the field values go
-            // in as parameters. The parameter names and the handling of TextBox2 match Zapisz.
-            string commandText = StringResolver.Resolve(-1551251634) + this.ID_GRUPY + StringResolver.Resolve(-1551301363);
-            connection1.Open();
-            SqlCommand command3 = new SqlCommand(commandText, connection1);
-            command3.Parameters.Add(StringResolver.Resolve(-1551270891), System.Data.SqlDbType.VarChar);
-            command3.Parameters[StringResolver.Resolve(-1551270891)].Value = this.txt_nazwa.Text;
-            command3.Parameters.Add(StringResolver.Resolve(-1551253266), System.Data.SqlDbType.VarChar);
-            command3.Parameters[StringResolver.Resolve(-1551253266)].Value = this.TextBox7.Text;
-            command3.Parameters.Add(StringResolver.Resolve(-1551253254), System.Data.SqlDbType.VarChar);
-            command3.Parameters[StringResolver.Resolve(-1551253254)].Value = this.TextBox5.Text;
-            command3.Parameters.Add(StringResolver.Resolve(-1551270876), System.Data.SqlDbType.VarChar);
-            command3.Parameters[StringResolver.Resolve(-1551270876)].Value = this.tb_Email.Text;
-            command3.Parameters.Add(StringResolver.Resolve(-1551253257), System.Data.SqlDbType.VarChar);
-            command3.Parameters[StringResolver.Resolve(-1551253257)].Value = this.TextBox3.Text;
-            command3.Parameters.Add(StringResolver.Resolve(-1551253373), System.Data.SqlDbType.VarChar);
-            command3.Parameters[StringResolver.Resolve(-1551253373)].Value = this.TextBox1.Text;
-            command3.Parameters.Add(StringResolver.Resolve(-1551253345), System.Data.SqlDbType.Decimal);
-            if (this.TextBox2.Text == string.Empty)
+            using (SqlConnection connection1 = new SqlConnection(ConnectionSettings.BuildConnectionString()))
             {
-                command3.Parameters[StringResolver.Resolve(-1551253345)].Value = 0;
+                // The row is chosen by the id joined into the command text, while the field values go
+                // in as parameters. The parameter names and the handling of TextBox2 match Zapisz.
+                string commandText = StringResolver.Resolve(-1551251634) + this.ID_GRUPY + StringResolver.Resolve(-1551301363);
+                connection1.Open();
+                SqlCommand command3 = new SqlCommand(commandText, connection1);
+                command3.Parameters.Add(StringResolver.Resolve(-1551270891), System.Data.SqlDbType.VarChar);
+                command3.Parameters[StringResolver.Resolve(-1551270891)].Value = this.txt_nazwa.Text;
+                command3.Parameters.Add(StringResolver.Resolve(-1551253266), System.Data.SqlDbType.VarChar);
+                command3.Parameters[StringResolver.Resolve(-1551253266)].Value = this.TextBox7.Text;
+                command3.Parameters.Add(StringResolver.Resolve(-1551253254), System.Data.SqlDbType.VarChar);
+                command3.Parameters[StringResolver.Resolve(-1551253254)].Value = this.TextBox5.Text;
+                command3.Parameters.Add(StringResolver.Resolve(-1551270876), System.Data.SqlDbType.VarChar);
+                command3.Parameters[StringResolver.Resolve(-1551270876)].Value = this.tb_Email.Text;
+                command3.Parameters.Add(StringResolver.Resolve(-1551253257), System.Data.SqlDbType.VarChar);
+                command3.Parameters[StringResolver.Resolve(-1551253257)].Value = this.TextBox3.Text;
+                command3.Parameters.Add(StringResolver.Resolve(-1551253373), System.Data.SqlDbType.VarChar);
+                command3.Parameters[StringResolver.Resolve(-1551253373)].Value = this.TextBox1.Text;
+                command3.Parameters.Add(StringResolver.Resolve(-1551253345), System.Data.SqlDbType.Decimal);
+                if (this.TextBox2.Text == string.Empty)
+                {
+                    command3.Parameters[StringResolver.Resolve(-1551253345)].Value = 0;
+                }
+                else
+                {
+                    command3.Parameters[StringResolver.Resolve(-1551253345)].Value = this.TextBox2.Text;
+                }
+                command3.Parameters.Add(StringResolver.Resolve(-1551253333), System.Data.SqlDbType.VarChar);
+                command3.Parameters[StringResolver.Resolve(-1551253333)].Value = this.TextBox10.Text;
+                command3.Parameters.Add(StringResolver.Resolve(-1551270863), System.Data.SqlDbType.VarChar);
+                command3.Parameters[StringResolver.Resolve(-1551270863)].Value = this.txtNotatka.Text;
+                command3.CommandText = commandText;
+                command3.ExecuteNonQuery();
+                connection1.Close();
             }
-            else
-            {
-                command3.Parameters[StringResolver.Resolve(-1551253345)].Value = this.TextBox2.Text;
-            }
-            command3.Parameters.Add(StringResolver.Resolve(-1551253333), System.Data.SqlDbType.VarChar);
-            command3.Parameters[StringResolver.Resolve(-1551253333)].Value = this.TextBox10.Text;
-            command3.Parameters.Add(StringResolver.Resolve(-1551270863), System.Data.SqlDbType.VarChar);
-            command3.Parameters[StringResolver.Resolve(-1551270863)].Value = this.txtNotatka.Text;
-            command3.CommandText = commandText;
-            command3.ExecuteNonQuery();
-            connection1.Close();
             System.Windows.Forms.MessageBox.Show(StringResolver.Resolve(-1551251837), StringResolver.Resolve(-1551280824), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
             this.klienci();
             this.Button3_Click(null, null);
@@ -653,12 +659,14 @@ StringResolver.Resolve(-1551301841)
                 DialogResult result1 = System.Windows.Forms.MessageBox.Show(StringResolver.Resolve(-1551251846), StringResolver.Resolve(-1551289416), System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Asterisk);
                 if (result1 == DialogResult.OK)
                 {
-                    SqlConnection connection1 = new SqlConnection(ConnectionSettings.BuildConnectionString());
-                    connection1.Open();
-                    string commandText = StringResolver.Resolve(-1551251981) + this.ID_GRUPY + StringResolver.Resolve(-1551301363);
-                    SqlCommand command1 = new SqlCommand(commandText, connection1);
-                    command1.ExecuteNonQuery();
-                    connection1.Close();
+                    using (SqlConnection connection1 = new SqlConnection(ConnectionSettings.BuildConnectionString()))
+                    {
+                        connection1.Open();
+                        string commandText = StringResolver.Resolve(-1551251981) + this.ID_GRUPY + StringResolver.Resolve(-1551301363);
+                        SqlCommand command1 = new SqlCommand(commandText, connection1);
+                        command1.ExecuteNonQuery();
+                        connection1.Close();
+                    }
                     System.Windows.Forms.MessageBox.Show(StringResolver.Resolve(-1551252053), StringResolver.Resolve(-1551252140), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                     // The list is reloaded and the form reset only after the delete has run. A
                     // cancel leaves the selection and ID_GRUPY as they were.

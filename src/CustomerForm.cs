@@ -101,28 +101,29 @@ public sealed class CustomerForm : System.Windows.Forms.Form
         {
             string query = "INSERT INTO restoran_esnek_urun_listesi (adisyon_ici_kategori_id,urun_adi,urun_aciklama,urun_ikinci_garsoniye_yolla_mi,ecr_no,plu_no) VALUES (@adisyon_ici_kategori_id,@urun_adi,@urun_aciklama,@urun_ikinci_garsoniye_yolla_mi,@ecr_no,@plu_no )";
              
-            SqlConnection baglanti = new System.Data.SqlClient.SqlConnection(ConnectionSettings.BuildConnectionString());
-            baglanti.Open();
-            SqlCommand cmd = new System.Data.SqlClient.SqlCommand(query, baglanti);
-            // Every value is sent as VarChar text exactly as typed. Empty boxes insert empty
-            // strings, not NULL.
-            cmd.Parameters.Add("@adisyon_ici_kategori_id", SqlDbType.VarChar);
-            cmd.Parameters["@adisyon_ici_kategori_id"].Value = this.txt_ana_garsoniye_40_80.Text;
-            cmd.Parameters.Add("@urun_adi", SqlDbType.VarChar);
-            cmd.Parameters["@urun_adi"].Value = this.txt_urun_adi_40_80.Text;
-            cmd.Parameters.Add("@urun_aciklama", SqlDbType.VarChar);
-            cmd.Parameters["@urun_aciklama"].Value = this.txt_urun_aciklama_40_80.Text;
-            cmd.Parameters.Add("@urun_ikinci_garsoniye_yolla_mi", SqlDbType.VarChar);
-            cmd.Parameters["@urun_ikinci_garsoniye_yolla_mi"].Value = this.txt_ikinci_garsoniye_40_80.Text;
-            cmd.Parameters.Add("@ecr_no", SqlDbType.VarChar);
-            cmd.Parameters["@ecr_no"].Value = this.txt_ecr_no_40_80.Text;
-            cmd.Parameters.Add("@plu_no", SqlDbType.VarChar);
-            cmd.Parameters["@plu_no"].Value = this.txt_plu_no_40_80.Text;
+            using (SqlConnection baglanti = new System.Data.SqlClient.SqlConnection(ConnectionSettings.BuildConnectionString()))
+            {
+                baglanti.Open();
+                SqlCommand cmd = new System.Data.SqlClient.SqlCommand(query, baglanti);
+                // Every value is sent as VarChar text exactly as typed. Empty boxes insert empty
+                // strings, not NULL.
+                cmd.Parameters.Add("@adisyon_ici_kategori_id", SqlDbType.VarChar);
+                cmd.Parameters["@adisyon_ici_kategori_id"].Value = this.txt_ana_garsoniye_40_80.Text;
+                cmd.Parameters.Add("@urun_adi", SqlDbType.VarChar);
+                cmd.Parameters["@urun_adi"].Value = this.txt_urun_adi_40_80.Text;
+                cmd.Parameters.Add("@urun_aciklama", SqlDbType.VarChar);
+                cmd.Parameters["@urun_aciklama"].Value = this.txt_urun_aciklama_40_80.Text;
+                cmd.Parameters.Add("@urun_ikinci_garsoniye_yolla_mi", SqlDbType.VarChar);
+                cmd.Parameters["@urun_ikinci_garsoniye_yolla_mi"].Value = this.txt_ikinci_garsoniye_40_80.Text;
+                cmd.Parameters.Add("@ecr_no", SqlDbType.VarChar);
+                cmd.Parameters["@ecr_no"].Value = this.txt_ecr_no_40_80.Text;
+                cmd.Parameters.Add("@plu_no", SqlDbType.VarChar);
+                cmd.Parameters["@plu_no"].Value = this.txt_plu_no_40_80.Text;
           
-            // If the insert throws, the catch only logs the error. The success box is skipped and
-            // the connection is left open.
-            cmd.ExecuteNonQuery();
-            baglanti.Close();
+                // If the insert throws, the catch only logs the error and the success box is skipped.
+                cmd.ExecuteNonQuery();
+                baglanti.Close();
+            }
             MessageBox.Show("Başarıyla kaydedildi", "Ayarlar kaydedildi ! ", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
         catch (System.Exception ex)
@@ -139,20 +140,22 @@ public sealed class CustomerForm : System.Windows.Forms.Form
     {
         try
         {
-            System.Data.SqlClient.SqlConnection baglan = new System.Data.SqlClient.SqlConnection(ConnectionSettings.BuildConnectionString());
-            baglan.Open();
-            System.Data.SqlClient.SqlCommand command = new System.Data.SqlClient.SqlCommand("SELECT * FROM restoran_esnek_urun_listesi", baglan);
-            System.Data.SqlClient.SqlDataReader reader = command.ExecuteReader();
-            while (reader.Read())
+            using (System.Data.SqlClient.SqlConnection baglan = new System.Data.SqlClient.SqlConnection(ConnectionSettings.BuildConnectionString()))
             {
-                this.txt_ana_garsoniye_40_80.Text = reader["adisyon_ici_kategori_id"].ToString();
-                this.txt_urun_adi_40_80.Text = reader["urun_adi"].ToString();
-                this.txt_urun_aciklama_40_80.Text = reader["urun_aciklama"].ToString();
-                this.txt_ikinci_garsoniye_40_80.Text = reader["urun_ikinci_garsoniye_yolla_mi"].ToString();
-                this.txt_ecr_no_40_80.Text = reader["ecr_no"].ToString();
-                this.txt_plu_no_40_80.Text = reader["plu_no"].ToString();
+                baglan.Open();
+                System.Data.SqlClient.SqlCommand command = new System.Data.SqlClient.SqlCommand("SELECT * FROM restoran_esnek_urun_listesi", baglan);
+                System.Data.SqlClient.SqlDataReader reader = command.ExecuteReader();
+                while (reader.Read())
+                {
+                    this.txt_ana_garsoniye_40_80.Text = reader["adisyon_ici_kategori_id"].ToString();
+                    this.txt_urun_adi_40_80.Text = reader["urun_adi"].ToString();
+                    this.txt_urun_aciklama_40_80.Text = reader["urun_aciklama"].ToString();
+                    this.txt_ikinci_garsoniye_40_80.Text = reader["urun_ikinci_garsoniye_yolla_mi"].ToString();
+                    this.txt_ecr_no_40_80.Text = reader["ecr_no"].ToString();
+                    this.txt_plu_no_40_80.Text = reader["plu_no"].ToString();
+                }
+                baglan.Close();
             }
-            baglan.Close();
         }
         catch (System.Exception ex)
         {

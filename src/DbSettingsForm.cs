@@ -47,18 +47,25 @@ public sealed class DbSettingsForm : Form
     {
         try
         {
+            bool failed = false;
             //INI dosyasına yazma
-            WritePrivateProfileString(StringResolver.Resolve(-1551277760), StringResolver.Resolve(-1551277741), PasswordCipher.Encrypt(serverTextBox.Text, string.Empty), startuppath + StringResolver.Resolve(-1551282191));
-            WritePrivateProfileString(StringResolver.Resolve(-1551277760), StringResolver.Resolve(-1551277716), PasswordCipher.Encrypt(databaseTextBox.Text, string.Empty), startuppath + StringResolver.Resolve(-1551282191));
-            WritePrivateProfileString(StringResolver.Resolve(-1551277760), StringResolver.Resolve(-1551277723), PasswordCipher.Encrypt(userTextBox.Text, string.Empty), startuppath + StringResolver.Resolve(-1551282191));
-            WritePrivateProfileString(StringResolver.Resolve(-1551277760), StringResolver.Resolve(-1551277706), PasswordCipher.Encrypt(passwordTextBox.Text, string.Empty), startuppath + StringResolver.Resolve(-1551282191));
+            failed |= WritePrivateProfileString(StringResolver.Resolve(-1551277760), StringResolver.Resolve(-1551277741), PasswordCipher.Encrypt(serverTextBox.Text, string.Empty), startuppath + StringResolver.Resolve(-1551282191)) == 0;
+            failed |= WritePrivateProfileString(StringResolver.Resolve(-1551277760), StringResolver.Resolve(-1551277716), PasswordCipher.Encrypt(databaseTextBox.Text, string.Empty), startuppath + StringResolver.Resolve(-1551282191)) == 0;
+            failed |= WritePrivateProfileString(StringResolver.Resolve(-1551277760), StringResolver.Resolve(-1551277723), PasswordCipher.Encrypt(userTextBox.Text, string.Empty), startuppath + StringResolver.Resolve(-1551282191)) == 0;
+            failed |= WritePrivateProfileString(StringResolver.Resolve(-1551277760), StringResolver.Resolve(-1551277706), PasswordCipher.Encrypt(passwordTextBox.Text, string.Empty), startuppath + StringResolver.Resolve(-1551282191)) == 0;
+
+            // A write that fails is raised here, before the saved message and the restart.
+            if (failed)
+            {
+                throw new System.IO.IOException(startuppath + StringResolver.Resolve(-1551282191));
+            }
 
             ResultForm resultForm = new ResultForm();
             ResultForm.DialogTitle = StringResolver.Resolve(-1551280824);
             ResultForm.DialogMessage = StringResolver.Resolve(-1551277821);
-            resultForm.Show();
-            // The new process starts before Application.Exit, so the settings just written are
-            // read by the new instance; the result form shown above closes with this one.
+            resultForm.ShowDialog();
+            // The new process starts once the result form is closed, before Application.Exit, so
+            // the settings just written are read by the new instance.
             Process.Start(Application.ExecutablePath);
             Application.Exit();
 

@@ -16,15 +16,16 @@ internal sealed class ErrorLogger
 	{
 		try
 		{
-			// The writer is closed only on the success path.
-			StreamWriter writer = File.AppendText(Application.StartupPath + StringResolver.Resolve(-1551283250));
-			writer.WriteLine(StringResolver.Resolve(-1551283217) + timestamp);
-			writer.WriteLine(StringResolver.Resolve(-1551283216) + source);
-			writer.WriteLine(StringResolver.Resolve(-1551283323) + message);
-			writer.WriteLine(StringResolver.Resolve(-1551283282));
-			writer.WriteLine(StringResolver.Resolve(-1551283278));
-			writer.WriteLine(StringResolver.Resolve(-1551283278));
-			writer.Close();
+			using (StreamWriter writer = File.AppendText(Application.StartupPath + StringResolver.Resolve(-1551283250)))
+			{
+				writer.WriteLine(StringResolver.Resolve(-1551283217) + timestamp);
+				writer.WriteLine(StringResolver.Resolve(-1551283216) + source);
+				writer.WriteLine(StringResolver.Resolve(-1551283323) + message);
+				writer.WriteLine(StringResolver.Resolve(-1551283282));
+				writer.WriteLine(StringResolver.Resolve(-1551283278));
+				writer.WriteLine(StringResolver.Resolve(-1551283278));
+				writer.Close();
+			}
 		}
 		catch (Exception)
 		{

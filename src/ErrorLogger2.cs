@@ -20,14 +20,16 @@ internal sealed class ErrorLogger2
     {
         try
         {
-            System.IO.StreamWriter soz = System.IO.File.AppendText(Application.StartupPath + StringResolver.Resolve(-1551283250));
-            soz.WriteLine(StringResolver.Resolve(-1551283217) + vreme);
-            soz.WriteLine(StringResolver.Resolve(-1551283216) + naslov);
-            soz.WriteLine(StringResolver.Resolve(-1551283323) + ex);
-            soz.WriteLine(StringResolver.Resolve(-1551283282));
-            soz.WriteLine(StringResolver.Resolve(-1551283278));
-            soz.WriteLine(StringResolver.Resolve(-1551283278));
-            soz.Close();
+            using (System.IO.StreamWriter soz = System.IO.File.AppendText(Application.StartupPath + StringResolver.Resolve(-1551283250)))
+            {
+                soz.WriteLine(StringResolver.Resolve(-1551283217) + vreme);
+                soz.WriteLine(StringResolver.Resolve(-1551283216) + naslov);
+                soz.WriteLine(StringResolver.Resolve(-1551283323) + ex);
+                soz.WriteLine(StringResolver.Resolve(-1551283282));
+                soz.WriteLine(StringResolver.Resolve(-1551283278));
+                soz.WriteLine(StringResolver.Resolve(-1551283278));
+                soz.Close();
+            }
         }
         catch (Exception)
         {

@@ -264,19 +264,21 @@ public sealed class LoginForm : Form
 	{
 		try
 		{
-			SqlConnection sqlConnection = new SqlConnection(ConnectionSettings.BuildConnectionString());
-			sqlConnection.Open();
-			string cmdText = StringResolver.Resolve(-1551301285) + this.txtMpin.Text.Replace("'", "''") + StringResolver.Resolve(-1551301363);
-			SqlCommand sqlCommand = new SqlCommand(cmdText, sqlConnection);
-			SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
-			while (sqlDataReader.Read())
+			using (SqlConnection sqlConnection = new SqlConnection(ConnectionSettings.BuildConnectionString()))
 			{
-				MainForm3.FirstText = sqlDataReader[StringResolver.Resolve(-1551270655)].ToString();
-				MainForm3.SecondText = sqlDataReader[StringResolver.Resolve(-1551301371)].ToString();
-				new AccountForm2().Show();
-				this.Close();
+				sqlConnection.Open();
+				string cmdText = StringResolver.Resolve(-1551301285) + this.txtMpin.Text.Replace("'", "''") + StringResolver.Resolve(-1551301363);
+				SqlCommand sqlCommand = new SqlCommand(cmdText, sqlConnection);
+				SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
+				while (sqlDataReader.Read())
+				{
+					MainForm3.FirstText = sqlDataReader[StringResolver.Resolve(-1551270655)].ToString();
+					MainForm3.SecondText = sqlDataReader[StringResolver.Resolve(-1551301371)].ToString();
+					new AccountForm2().Show();
+					this.Close();
+				}
+				sqlConnection.Close();
 			}
-			sqlConnection.Close();
 		}
 		catch (Exception ex)
 		{

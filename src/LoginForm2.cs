@@ -65,16 +65,18 @@ public sealed class LoginForm2 : Form
     {
         try
         {
-            SqlConnection veza = new SqlConnection(ConnectionSettings.BuildConnectionString());//konekcija sa online bazom
-            veza.Open();
-            SqlCommand komanda = new SqlCommand(StringResolver.Resolve(-1551277187), veza);
-            SqlDataReader reader = komanda.ExecuteReader();
-            while (reader.Read())
+            using (SqlConnection veza = new SqlConnection(ConnectionSettings.BuildConnectionString())) //konekcija sa online bazom
             {
-                txt_ulica.Text = reader[StringResolver.Resolve(-1551277280)].ToString();
-                txt_mesto.Text = reader[StringResolver.Resolve(-1551277258)].ToString();
+                veza.Open();
+                SqlCommand komanda = new SqlCommand(StringResolver.Resolve(-1551277187), veza);
+                SqlDataReader reader = komanda.ExecuteReader();
+                while (reader.Read())
+                {
+                    txt_ulica.Text = reader[StringResolver.Resolve(-1551277280)].ToString();
+                    txt_mesto.Text = reader[StringResolver.Resolve(-1551277258)].ToString();
+                }
+                veza.Close();//zatvaranje online konekcije
             }
-            veza.Close();//zatvaranje online konekcije
         }
         catch (Exception ex)
         {
@@ -86,16 +88,18 @@ public sealed class LoginForm2 : Form
     {
         try
         {
-            SqlConnection veza = new SqlConnection(ConnectionSettings.BuildConnectionString());//konekcija sa online bazom
-            veza.Open();//otvaranje online konekcije
+            using (SqlConnection veza = new SqlConnection(ConnectionSettings.BuildConnectionString())) //konekcija sa online bazom
+            {
+                veza.Open();//otvaranje online konekcije
 
-            string koodVeze;
-            object[] elementi = { StringResolver.Resolve(-1551277370), txt_ulica.Text.Replace("'", "''"), StringResolver.Resolve(-1551277315), txt_mesto.Text.Replace("'", "''"), StringResolver.Resolve(-1551277436), DateTime.Now.Year, StringResolver.Resolve(-1551277389), DateTime.Now.Month, StringResolver.Resolve(-1551277389), DateTime.Now.Day, StringResolver.Resolve(-1551277493) };
-            koodVeze = string.Concat(elementi);
-            SqlCommand siodk = new SqlCommand(koodVeze, veza);
-            siodk.ExecuteNonQuery();
+                string koodVeze;
+                object[] elementi = { StringResolver.Resolve(-1551277370), txt_ulica.Text.Replace("'", "''"), StringResolver.Resolve(-1551277315), txt_mesto.Text.Replace("'", "''"), StringResolver.Resolve(-1551277436), DateTime.Now.Year, StringResolver.Resolve(-1551277389), DateTime.Now.Month, StringResolver.Resolve(-1551277389), DateTime.Now.Day, StringResolver.Resolve(-1551277493) };
+                koodVeze = string.Concat(elementi);
+                SqlCommand siodk = new SqlCommand(koodVeze, veza);
+                siodk.ExecuteNonQuery();
 
-            veza.Close();//zatvaranje online konekcije
+                veza.Close();//zatvaranje online konekcije
+            }
 
             ResultForm rezultat = new ResultForm();
             ResultForm.DialogTitle = StringResolver.Resolve(-1551280824);

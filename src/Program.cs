@@ -102,17 +102,19 @@ public sealed class RecordsForm : Form
     {
         try
         {
-            System.Data.SqlClient.SqlConnection sqlConnection = new System.Data.SqlClient.SqlConnection(ConnectionSettings.BuildConnectionString());
-            sqlConnection.Open();
-            string cmdText = StringResolver.Resolve(-1551290246) + selectedId.Replace("'", "''") + StringResolver.Resolve(-1551301363);
-            System.Data.SqlClient.SqlCommand sqlCommand = new System.Data.SqlClient.SqlCommand(cmdText, sqlConnection);
-            System.Data.SqlClient.SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
-            while (sqlDataReader.Read())
+            using (System.Data.SqlClient.SqlConnection sqlConnection = new System.Data.SqlClient.SqlConnection(ConnectionSettings.BuildConnectionString()))
             {
-                nameTextBox.Text = sqlDataReader[StringResolver.Resolve(-1551270655)].ToString();
-                valueTextBox.Text = sqlDataReader[StringResolver.Resolve(-1551290330)].ToString();
+                sqlConnection.Open();
+                string cmdText = StringResolver.Resolve(-1551290246) + selectedId.Replace("'", "''") + StringResolver.Resolve(-1551301363);
+                System.Data.SqlClient.SqlCommand sqlCommand = new System.Data.SqlClient.SqlCommand(cmdText, sqlConnection);
+                System.Data.SqlClient.SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
+                while (sqlDataReader.Read())
+                {
+                    nameTextBox.Text = sqlDataReader[StringResolver.Resolve(-1551270655)].ToString();
+                    valueTextBox.Text = sqlDataReader[StringResolver.Resolve(-1551290330)].ToString();
+                }
+                sqlConnection.Close();
             }
-            sqlConnection.Close();
         }
         catch (Exception ex)
         {
@@ -144,31 +146,33 @@ public sealed class RecordsForm : Form
     {
         try
         {
-            System.Data.SqlClient.SqlConnection sqlConnection = new System.Data.SqlClient.SqlConnection(ConnectionSettings.BuildConnectionString());
-            string text = StringResolver.Resolve(-1551288360);
-            sqlConnection.Open();
-            System.Data.SqlClient.SqlCommand sqlCommand = new System.Data.SqlClient.SqlCommand(text, sqlConnection);
-            sqlCommand.Parameters.Add(StringResolver.Resolve(-1551282531), System.Data.SqlDbType.VarChar);
-            sqlCommand.Parameters[StringResolver.Resolve(-1551282531)].Value = RandomStringGenerator.CreateRandomString(10);
-            sqlCommand.Parameters.Add(StringResolver.Resolve(-1551270891), System.Data.SqlDbType.VarChar);
-            sqlCommand.Parameters[StringResolver.Resolve(-1551270891)].Value = this.nameTextBox.Text;
-            sqlCommand.Parameters.Add(StringResolver.Resolve(-1551283416), System.Data.SqlDbType.Int);
-            sqlCommand.Parameters[StringResolver.Resolve(-1551283416)].Value = 0;
-            sqlCommand.Parameters.Add(StringResolver.Resolve(-1551288528), System.Data.SqlDbType.Int);
-            sqlCommand.Parameters[StringResolver.Resolve(-1551288528)].Value = this.valueTextBox.Text;
-            sqlCommand.Parameters.Add(StringResolver.Resolve(-1551283694), System.Data.SqlDbType.VarChar);
-            sqlCommand.Parameters[StringResolver.Resolve(-1551283694)].Value = string.Empty;
-            sqlCommand.Parameters.Add(StringResolver.Resolve(-1551283526), System.Data.SqlDbType.DateTime);
-            sqlCommand.Parameters[StringResolver.Resolve(-1551283526)].Value = System.DateTime.Now;
-            sqlCommand.Parameters.Add(StringResolver.Resolve(-1551270863), System.Data.SqlDbType.VarChar);
-            sqlCommand.Parameters[StringResolver.Resolve(-1551270863)].Value = string.Empty;
-            sqlCommand.Parameters.Add(StringResolver.Resolve(-1551270876), System.Data.SqlDbType.VarChar);
-            sqlCommand.Parameters[StringResolver.Resolve(-1551270876)].Value = string.Empty;
-            sqlCommand.Parameters.Add(StringResolver.Resolve(-1551273270), System.Data.SqlDbType.Int);
-            sqlCommand.Parameters[StringResolver.Resolve(-1551273270)].Value = 2;
-            sqlCommand.CommandText = text;
-            sqlCommand.ExecuteNonQuery();
-            sqlConnection.Close();
+            using (System.Data.SqlClient.SqlConnection sqlConnection = new System.Data.SqlClient.SqlConnection(ConnectionSettings.BuildConnectionString()))
+            {
+                string text = StringResolver.Resolve(-1551288360);
+                sqlConnection.Open();
+                System.Data.SqlClient.SqlCommand sqlCommand = new System.Data.SqlClient.SqlCommand(text, sqlConnection);
+                sqlCommand.Parameters.Add(StringResolver.Resolve(-1551282531), System.Data.SqlDbType.VarChar);
+                sqlCommand.Parameters[StringResolver.Resolve(-1551282531)].Value = RandomStringGenerator.CreateRandomString(10);
+                sqlCommand.Parameters.Add(StringResolver.Resolve(-1551270891), System.Data.SqlDbType.VarChar);
+                sqlCommand.Parameters[StringResolver.Resolve(-1551270891)].Value = this.nameTextBox.Text;
+                sqlCommand.Parameters.Add(StringResolver.Resolve(-1551283416), System.Data.SqlDbType.Int);
+                sqlCommand.Parameters[StringResolver.Resolve(-1551283416)].Value = 0;
+                sqlCommand.Parameters.Add(StringResolver.Resolve(-1551288528), System.Data.SqlDbType.Int);
+                sqlCommand.Parameters[StringResolver.Resolve(-1551288528)].Value = this.valueTextBox.Text;
+                sqlCommand.Parameters.Add(StringResolver.Resolve(-1551283694), System.Data.SqlDbType.VarChar);
+                sqlCommand.Parameters[StringResolver.Resolve(-1551283694)].Value = string.Empty;
+                sqlCommand.Parameters.Add(StringResolver.Resolve(-1551283526), System.Data.SqlDbType.DateTime);
+                sqlCommand.Parameters[StringResolver.Resolve(-1551283526)].Value = System.DateTime.Now;
+                sqlCommand.Parameters.Add(StringResolver.Resolve(-1551270863), System.Data.SqlDbType.VarChar);
+                sqlCommand.Parameters[StringResolver.Resolve(-1551270863)].Value = string.Empty;
+                sqlCommand.Parameters.Add(StringResolver.Resolve(-1551270876), System.Data.SqlDbType.VarChar);
+                sqlCommand.Parameters[StringResolver.Resolve(-1551270876)].Value = string.Empty;
+                sqlCommand.Parameters.Add(StringResolver.Resolve(-1551273270), System.Data.SqlDbType.Int);
+                sqlCommand.Parameters[StringResolver.Resolve(-1551273270)].Value = 2;
+                sqlCommand.CommandText = text;
+                sqlCommand.ExecuteNonQuery();
+                sqlConnection.Close();
+            }
             System.Windows.Forms.MessageBox.Show(StringResolver.Resolve(-1551288628), StringResolver.Resolve(-1551280824), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
         }
         catch (System.Exception ex)
@@ -201,17 +205,19 @@ public sealed class RecordsForm : Form
     {
         try
         {
-            System.Data.SqlClient.SqlConnection sqlConnection = new System.Data.SqlClient.SqlConnection(ConnectionSettings.BuildConnectionString());
-            string cmdText = StringResolver.Resolve(-1551288701) + selectedId.Replace("'", "''") + StringResolver.Resolve(-1551301363);
-            sqlConnection.Open();
-            System.Data.SqlClient.SqlCommand sqlCommand = new System.Data.SqlClient.SqlCommand(cmdText, sqlConnection);
-            sqlCommand.Parameters.Add(StringResolver.Resolve(-1551270891), System.Data.SqlDbType.VarChar);
-            sqlCommand.Parameters[StringResolver.Resolve(-1551270891)].Value = this.nameTextBox.Text;
-            sqlCommand.Parameters.Add(StringResolver.Resolve(-1551288528), System.Data.SqlDbType.Int);
-            sqlCommand.Parameters[StringResolver.Resolve(-1551288528)].Value = this.valueTextBox.Text;
-            sqlCommand.CommandText = cmdText;
-            sqlCommand.ExecuteNonQuery();
-            sqlConnection.Close();
+            using (System.Data.SqlClient.SqlConnection sqlConnection = new System.Data.SqlClient.SqlConnection(ConnectionSettings.BuildConnectionString()))
+            {
+                string cmdText = StringResolver.Resolve(-1551288701) + selectedId.Replace("'", "''") + StringResolver.Resolve(-1551301363);
+                sqlConnection.Open();
+                System.Data.SqlClient.SqlCommand sqlCommand = new System.Data.SqlClient.SqlCommand(cmdText, sqlConnection);
+                sqlCommand.Parameters.Add(StringResolver.Resolve(-1551270891), System.Data.SqlDbType.VarChar);
+                sqlCommand.Parameters[StringResolver.Resolve(-1551270891)].Value = this.nameTextBox.Text;
+                sqlCommand.Parameters.Add(StringResolver.Resolve(-1551288528), System.Data.SqlDbType.Int);
+                sqlCommand.Parameters[StringResolver.Resolve(-1551288528)].Value = this.valueTextBox.Text;
+                sqlCommand.CommandText = cmdText;
+                sqlCommand.ExecuteNonQuery();
+                sqlConnection.Close();
+            }
             System.Windows.Forms.MessageBox.Show(StringResolver.Resolve(-1551288743), StringResolver.Resolve(-1551280824), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
         }
         catch (System.Exception ex)

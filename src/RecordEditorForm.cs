@@ -72,19 +72,21 @@ public partial class RecordEditorForm : Form
     {
         try
         {
-            SqlConnection connection = new SqlConnection(ConnectionSettings.BuildConnectionString());
-            connection.Open();
-            string query = "SELECT * from " + SqlFragments.kc + " where Nama_Pegawai = @Nama_Pegawai";
-            SqlCommand command = new SqlCommand(query, connection);
-            command.Parameters.Add("@Nama_Pegawai", SqlDbType.VarChar); command.Parameters["@Nama_Pegawai"].Value = NameBox.Text;
-            SqlDataReader reader = command.ExecuteReader();
-            while (reader.Read())
+            using (SqlConnection connection = new SqlConnection(ConnectionSettings.BuildConnectionString()))
             {
-                // FillData writes NameBox.Text, which raises TextChanged again and repeats the
-                // lookup and fill; if several rows share the name, the last row read wins.
-                NameBox.Text = reader["Nama_Pegawai"].ToString(); tbPhone.Text = reader["No_Telp"].ToString(); tbAdress.Text = reader["Alamat"].ToString(); tbKeterangan.Text = reader["Keterangan"].ToString();
+                connection.Open();
+                string query = "SELECT * from " + SqlFragments.kc + " where Nama_Pegawai = @Nama_Pegawai";
+                SqlCommand command = new SqlCommand(query, connection);
+                command.Parameters.Add("@Nama_Pegawai", SqlDbType.VarChar); command.Parameters["@Nama_Pegawai"].Value = NameBox.Text;
+                SqlDataReader reader = command.ExecuteReader();
+                while (reader.Read())
+                {
+                    // FillData writes NameBox.Text, which raises TextChanged again and repeats the
+                    // lookup and fill; if several rows share the name, the last row read wins.
+                    NameBox.Text = reader["Nama_Pegawai"].ToString(); tbPhone.Text = reader["No_Telp"].ToString(); tbAdress.Text = reader["Alamat"].ToString(); tbKeterangan.Text = reader["Keterangan"].ToString();
+                }
+                connection.Close();
             }
-            connection.Close();
         }
         catch (Exception ex) { ErrorLogger2.LogError(ex.Message, Text, DateTime.Now.ToString()); }
     }
@@ -93,20 +95,22 @@ public partial class RecordEditorForm : Form
     {
         try
         {
-            SqlConnection connection = new SqlConnection(ConnectionSettings.BuildConnectionString());
-            connection.Open();
-            string query = "SELECT * from " + SqlFragments.kc + " where Nama_Pegawai = @Nama_Pegawai";
-            SqlCommand command = new SqlCommand(query, connection);
-            command.Parameters.Add("@Nama_Pegawai", SqlDbType.VarChar); command.Parameters["@Nama_Pegawai"].Value = NameBox.Text;
-            SqlDataReader reader = command.ExecuteReader();
-            // Any row with this name counts, whatever its Status, so a deactivated employee
-            // reopens in update mode.
-            bool found = false;
-            while (reader.Read()) found = true;
-            connection.Close();
-            // A query error is logged and reported as not found, which puts the form in insert
-            // mode.
-            return found;
+            using (SqlConnection connection = new SqlConnection(ConnectionSettings.BuildConnectionString()))
+            {
+                connection.Open();
+                string query = "SELECT * from " + SqlFragments.kc + " where Nama_Pegawai = @Nama_Pegawai";
+                SqlCommand command = new SqlCommand(query, connection);
+                command.Parameters.Add("@Nama_Pegawai", SqlDbType.VarChar); command.Parameters["@Nama_Pegawai"].Value = NameBox.Text;
+                SqlDataReader reader = command.ExecuteReader();
+                // Any row with this name counts, whatever its Status, so a deactivated employee
+                // reopens in update mode.
+                bool found = false;
+                while (reader.Read()) found = true;
+                connection.Close();
+                // A query error is logged and reported as not found, which puts the form in insert
+                // mode.
+                return found;
+            }
         }
         catch (Exception ex) { ErrorLogger2.LogError(ex.Message, Text, DateTime.Now.ToString()); return false; }
     }
@@ -138,17 +142,19 @@ public partial class RecordEditorForm : Form
     {
         try
         {
-            SqlConnection connection = new SqlConnection(ConnectionSettings.BuildConnectionString());
-            string query = "UPDATE " + SqlFragments.kc + " SET No_Telp = @No_Telp, Alamat = @Alamat, " +
-                                        "Keterangan = @Keterangan where Nama_Pegawai = @Nama_Pegawai";
-            connection.Open();
-            SqlCommand command = new SqlCommand(query, connection);
-            command.Parameters.Add("@No_Telp", SqlDbType.VarChar); command.Parameters["@No_Telp"].Value = tbPhone.Text;
-            command.Parameters.Add("@Alamat", SqlDbType.VarChar); command.Parameters["@Alamat"].Value = tbAdress.Text;
-            command.Parameters.Add("@Keterangan", SqlDbType.VarChar); command.Parameters["@Keterangan"].Value = tbKeterangan.Text;
-            command.Parameters.Add("@Nama_Pegawai", SqlDbType.VarChar); command.Parameters["@Nama_Pegawai"].Value = NameBox.Text;
-            command.ExecuteNonQuery();
-            connection.Close();
+            using (SqlConnection connection = new SqlConnection(ConnectionSettings.BuildConnectionString()))
+            {
+                string query = "UPDATE " + SqlFragments.kc + " SET No_Telp = @No_Telp, Alamat = @Alamat, " +
+                                            "Keterangan = @Keterangan where Nama_Pegawai = @Nama_Pegawai";
+                connection.Open();
+                SqlCommand command = new SqlCommand(query, connection);
+                command.Parameters.Add("@No_Telp", SqlDbType.VarChar); command.Parameters["@No_Telp"].Value = tbPhone.Text;
+                command.Parameters.Add("@Alamat", SqlDbType.VarChar); command.Parameters["@Alamat"].Value = tbAdress.Text;
+                command.Parameters.Add("@Keterangan", SqlDbType.VarChar); command.Parameters["@Keterangan"].Value = tbKeterangan.Text;
+                command.Parameters.Add("@Nama_Pegawai", SqlDbType.VarChar); command.Parameters["@Nama_Pegawai"].Value = NameBox.Text;
+                command.ExecuteNonQuery();
+                connection.Close();
+            }
             // The message shows the phone number, not the employee name.
             MessageBox.Show(tbPhone.Text + " Berhasil DiUpdate", "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
@@ -159,19 +165,21 @@ public partial class RecordEditorForm : Form
     {
         try
         {
-            SqlConnection connection = new SqlConnection(ConnectionSettings.BuildConnectionString());
-            string query = "INSERT INTO " + SqlFragments.kc + " (Nama_Pegawai, No_Telp, Alamat, Keterangan, Status) " +
-                                    "Values (@Nama_Pegawai, @No_Telp, @Alamat, @Keterangan, @Status)";
-            connection.Open();
-            SqlCommand command = new SqlCommand(query, connection);
-            command.Parameters.Add("@Nama_Pegawai", SqlDbType.VarChar); command.Parameters["@Nama_Pegawai"].Value = NameBox.Text;
-            command.Parameters.Add("@No_Telp", SqlDbType.VarChar); command.Parameters["@No_Telp"].Value = tbPhone.Text;
-            command.Parameters.Add("@Alamat", SqlDbType.VarChar); command.Parameters["@Alamat"].Value = tbAdress.Text;
-            command.Parameters.Add("@Keterangan", SqlDbType.VarChar); command.Parameters["@Keterangan"].Value = tbKeterangan.Text;
-            // New employees always start with Status 1; deactivation later sets it to 0.
-            command.Parameters.Add("@Status", SqlDbType.Int); command.Parameters["@Status"].Value = 1;
-            command.ExecuteNonQuery();
-            connection.Close();
+            using (SqlConnection connection = new SqlConnection(ConnectionSettings.BuildConnectionString()))
+            {
+                string query = "INSERT INTO " + SqlFragments.kc + " (Nama_Pegawai, No_Telp, Alamat, Keterangan, Status) " +
+                                        "Values (@Nama_Pegawai, @No_Telp, @Alamat, @Keterangan, @Status)";
+                connection.Open();
+                SqlCommand command = new SqlCommand(query, connection);
+                command.Parameters.Add("@Nama_Pegawai", SqlDbType.VarChar); command.Parameters["@Nama_Pegawai"].Value = NameBox.Text;
+                command.Parameters.Add("@No_Telp", SqlDbType.VarChar); command.Parameters["@No_Telp"].Value = tbPhone.Text;
+                command.Parameters.Add("@Alamat", SqlDbType.VarChar); command.Parameters["@Alamat"].Value = tbAdress.Text;
+                command.Parameters.Add("@Keterangan", SqlDbType.VarChar); command.Parameters["@Keterangan"].Value = tbKeterangan.Text;
+                // New employees always start with Status 1; deactivation later sets it to 0.
+                command.Parameters.Add("@Status", SqlDbType.Int); command.Parameters["@Status"].Value = 1;
+                command.ExecuteNonQuery();
+                connection.Close();
+            }
             bSave.Enabled = true;
             bSave.Text = "&Update";
             bDelete.Enabled = true; bExit.Enabled = true;
@@ -200,27 +208,29 @@ public partial class RecordEditorForm : Form
     {
         try
         {
-            SqlConnection connection = new SqlConnection(ConnectionSettings.BuildConnectionString());
-            string query = "UPDATE " + SqlFragments.kc + " SET Status = '0' WHERE Nama_Pegawai = @Nama_Pegawai";
-            connection.Open();
-            SqlCommand command = new SqlCommand(query, connection);
-            command.Parameters.Add("@Nama_Pegawai", SqlDbType.VarChar); command.Parameters["@Nama_Pegawai"].Value = NameBox.Text;
-            command.ExecuteNonQuery();
-            connection.Close(); connection.Dispose(); command.Dispose();
-            // The same connection and command objects are reused after Dispose by resetting the
-            // connection string and reattaching; the @Nama_Pegawai parameter stays on the command,
-            // so each later statement still matches the same name.
-            connection.ConnectionString = ConnectionSettings.BuildConnectionString();
-            connection.Open();
-            command.Connection = connection;
-            command.CommandText = "UPDATE Penjualan SET Kd_Pegawai = '0' WHERE Kd_Pegawai = @Nama_Pegawai";
-            command.ExecuteNonQuery();
-            connection.Close(); connection.Dispose(); command.Dispose();
-            connection.ConnectionString = ConnectionSettings.BuildConnectionString();
-            connection.Open();
-            command.Connection = connection;
-            command.CommandText = "UPDATE Penjualan_Sementara SET Kd_Pegawai = '0' WHERE Kd_Pegawai = @Nama_Pegawai";
-            command.ExecuteNonQuery();
+            using (SqlConnection connection = new SqlConnection(ConnectionSettings.BuildConnectionString()))
+            {
+                string query = "UPDATE " + SqlFragments.kc + " SET Status = '0' WHERE Nama_Pegawai = @Nama_Pegawai";
+                connection.Open();
+                SqlCommand command = new SqlCommand(query, connection);
+                command.Parameters.Add("@Nama_Pegawai", SqlDbType.VarChar); command.Parameters["@Nama_Pegawai"].Value = NameBox.Text;
+                command.ExecuteNonQuery();
+                connection.Close(); connection.Dispose(); command.Dispose();
+                // The same connection and command objects are reused after Dispose by resetting the
+                // connection string and reattaching; the @Nama_Pegawai parameter stays on the command,
+                // so each later statement still matches the same name.
+                connection.ConnectionString = ConnectionSettings.BuildConnectionString();
+                connection.Open();
+                command.Connection = connection;
+                command.CommandText = "UPDATE Penjualan SET Kd_Pegawai = '0' WHERE Kd_Pegawai = @Nama_Pegawai";
+                command.ExecuteNonQuery();
+                connection.Close(); connection.Dispose(); command.Dispose();
+                connection.ConnectionString = ConnectionSettings.BuildConnectionString();
+                connection.Open();
+                command.Connection = connection;
+                command.CommandText = "UPDATE Penjualan_Sementara SET Kd_Pegawai = '0' WHERE Kd_Pegawai = @Nama_Pegawai";
+                command.ExecuteNonQuery();
+            }
             MainForm3.PendingNavigation = 1;
             ClearData();
             MessageBox.Show(NameBox.Text + " Berhasil Dihapus", "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -281,27 +281,31 @@ public sealed class RecordListForm : Form
             DialogResult dr = MessageBox.Show(dtp_promena.Value.ToShortDateString() + StringResolver.Resolve(-1551299407), StringResolver.Resolve(-1551301814), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Asterisk);
             if (dr == DialogResult.Yes)
             {
-                SqlConnection veza = new SqlConnection(ConnectionSettings.BuildConnectionString());//konekcija sa online bazom
-                veza.Open();
-                string komanda_birsi;
+                using (SqlConnection veza = new SqlConnection(ConnectionSettings.BuildConnectionString())) //konekcija sa online bazom
+                {
+                    veza.Open();
+                    string komanda_birsi;
 
-                object[] elementiob = { StringResolver.Resolve(-1551301781), dtp_promena.Value.Year, StringResolver.Resolve(-1551277389), dtp_promena.Value.Month, StringResolver.Resolve(-1551277389), dtp_promena.Value.Day, StringResolver.Resolve(-1551301841) };
-                komanda_birsi = string.Concat(elementiob);
-                SqlCommand komanda = new SqlCommand(komanda_birsi, veza);
+                    object[] elementiob = { StringResolver.Resolve(-1551301781), dtp_promena.Value.Year, StringResolver.Resolve(-1551277389), dtp_promena.Value.Month, StringResolver.Resolve(-1551277389), dtp_promena.Value.Day, StringResolver.Resolve(-1551301841) };
+                    komanda_birsi = string.Concat(elementiob);
+                    SqlCommand komanda = new SqlCommand(komanda_birsi, veza);
 
-                komanda.ExecuteNonQuery();
-                veza.Close();//zatvaranje online konekcije
+                    komanda.ExecuteNonQuery();
+                    veza.Close();//zatvaranje online konekcije
+                }
                 MessageBox.Show(dtp_promena.Value.ToShortDateString() + StringResolver.Resolve(-1551301833), StringResolver.Resolve(-1551280824), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             else if (dr == DialogResult.No)
             {
-                SqlConnection veza = new SqlConnection(ConnectionSettings.BuildConnectionString());//konekcija sa online bazom
-                veza.Open();
+                using (SqlConnection veza = new SqlConnection(ConnectionSettings.BuildConnectionString())) //konekcija sa online bazom
+                {
+                    veza.Open();
 
-                SqlCommand komanda = new SqlCommand(StringResolver.Resolve(-1551301998), veza);
-                komanda.ExecuteNonQuery();
+                    SqlCommand komanda = new SqlCommand(StringResolver.Resolve(-1551301998), veza);
+                    komanda.ExecuteNonQuery();
 
-                veza.Close();//zatvaranje online konekcije
+                    veza.Close();//zatvaranje online konekcije
+                }
 
                 MessageBox.Show(StringResolver.Resolve(-1551301966), StringResolver.Resolve(-1551280824), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }

@@ -13,18 +13,19 @@ public class ReportForm : Form {
     }
     private void ReportFormLoad(object sender, EventArgs e) {
         try {
-            SqlConnection connection = new SqlConnection(ConnectionSettings.BuildConnectionString());
-            connection.Open();
-            string query = StringResolver.Resolve(-1551245359) + ReportDate.Year + StringResolver.Resolve(-1551277389) + ReportDate.Month + StringResolver.Resolve(-1551277389) + ReportDate.Day + StringResolver.Resolve(-1551299138);
-            SqlCommand command = new SqlCommand(query, connection);
-            SqlDataAdapter adapter = new SqlDataAdapter(command);
-            ReportDataSet reportData = new ReportDataSet();
-            adapter.Fill(reportData, StringResolver.Resolve(-1551245760));
-            CrystalDecisions.CrystalReports.Engine.ReportDocument report = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
-            report.Load(Application.StartupPath + StringResolver.Resolve(-1551245740));
-            report.SetDataSource(reportData);
-            reportViewer.ReportSource = report;
-            connection.Close();
+            using (SqlConnection connection = new SqlConnection(ConnectionSettings.BuildConnectionString())) {
+                connection.Open();
+                string query = StringResolver.Resolve(-1551245359) + ReportDate.Year + StringResolver.Resolve(-1551277389) + ReportDate.Month + StringResolver.Resolve(-1551277389) + ReportDate.Day + StringResolver.Resolve(-1551299138);
+                SqlCommand command = new SqlCommand(query, connection);
+                SqlDataAdapter adapter = new SqlDataAdapter(command);
+                ReportDataSet reportData = new ReportDataSet();
+                adapter.Fill(reportData, StringResolver.Resolve(-1551245760));
+                CrystalDecisions.CrystalReports.Engine.ReportDocument report = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
+                report.Load(Application.StartupPath + StringResolver.Resolve(-1551245740));
+                report.SetDataSource(reportData);
+                reportViewer.ReportSource = report;
+                connection.Close();
+            }
         }
         catch (Exception er) {
             ErrorLogger2.LogError(er.Message, Text, DateTime.Now.ToString());

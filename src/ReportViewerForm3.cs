@@ -91,56 +91,59 @@ public sealed class ReportViewerForm3 : Form
 
     private void PrintToStationPrinters()
     {
-        System.Data.SqlClient.SqlConnection printerConnection = new System.Data.SqlClient.SqlConnection(
+        using (System.Data.SqlClient.SqlConnection printerConnection = new System.Data.SqlClient.SqlConnection(
             ConnectionSettings.BuildConnectionString()
-        );
-        printerConnection.Open();
-        System.Data.SqlClient.SqlDataReader printerReader;
-        printerReader =
-            new System.Data.SqlClient.SqlCommand(StringResolver.Resolve(-1551249279), printerConnection).ExecuteReader();
-        while (printerReader.Read())
+        ))
         {
-            System.Data.SqlClient.SqlConnection connection = new System.Data.SqlClient.SqlConnection(
-                ConnectionSettings.BuildConnectionString()
-            );
-            connection.Open();
-            System.Data.SqlClient.SqlCommand command =
-                new System.Data.SqlClient.SqlCommand(
-                    StringResolver.Resolve(-1551248761) + FilterField + StringResolver.Resolve(-1551248900) + FilterValue + StringResolver.Resolve(-1551283539),
-                    connection
-                );
-            System.Data.SqlClient.SqlDataAdapter adapter = new SqlDataAdapter(command);
-            ReportDataSet headerData = new ReportDataSet();
-            ReportDocument report;
-            report = new ReportDocument();
-            report.Load(Application.StartupPath + StringResolver.Resolve(-1551249003));
-            adapter.Fill(headerData, StringResolver.Resolve(-1551249074));
-            string query =
-                StringResolver.Resolve(-1551249060)
-                + FilterField
-                + StringResolver.Resolve(-1551295089)
-                + FilterValue
-                + StringResolver.Resolve(-1551249217)
-                + printerReader[StringResolver.Resolve(-1551301371)].ToString()
-                + StringResolver.Resolve(-1551301363);
-            command.CommandText = query;
-            command.Connection = connection;
-            ReportDataSet detailData = new ReportDataSet();
-            adapter.Fill(detailData, StringResolver.Resolve(-1551249165));
-            if (detailData.Tables[StringResolver.Resolve(-1551249165)].Rows.Count != 0)
+            printerConnection.Open();
+            System.Data.SqlClient.SqlDataReader printerReader;
+            printerReader =
+                new System.Data.SqlClient.SqlCommand(StringResolver.Resolve(-1551249279), printerConnection).ExecuteReader();
+            while (printerReader.Read())
             {
-                report.SetDataSource(headerData);
-                report.Subreports[0].SetDataSource(detailData);
-                crystalReportViewer.ReportSource = report;
-                report.PrintOptions.PrinterName = printerReader[StringResolver.Resolve(-1551249315)].ToString();
-                report.PrintToPrinter(1, false, 0, 0);
+                System.Data.SqlClient.SqlConnection connection = new System.Data.SqlClient.SqlConnection(
+                    ConnectionSettings.BuildConnectionString()
+                );
+                connection.Open();
+                System.Data.SqlClient.SqlCommand command =
+                    new System.Data.SqlClient.SqlCommand(
+                        StringResolver.Resolve(-1551248761) + FilterField + StringResolver.Resolve(-1551248900) + FilterValue + StringResolver.Resolve(-1551283539),
+                        connection
+                    );
+                System.Data.SqlClient.SqlDataAdapter adapter = new SqlDataAdapter(command);
+                ReportDataSet headerData = new ReportDataSet();
+                ReportDocument report;
+                report = new ReportDocument();
+                report.Load(Application.StartupPath + StringResolver.Resolve(-1551249003));
+                adapter.Fill(headerData, StringResolver.Resolve(-1551249074));
+                string query =
+                    StringResolver.Resolve(-1551249060)
+                    + FilterField
+                    + StringResolver.Resolve(-1551295089)
+                    + FilterValue
+                    + StringResolver.Resolve(-1551249217)
+                    + printerReader[StringResolver.Resolve(-1551301371)].ToString()
+                    + StringResolver.Resolve(-1551301363);
+                command.CommandText = query;
+                command.Connection = connection;
+                ReportDataSet detailData = new ReportDataSet();
+                adapter.Fill(detailData, StringResolver.Resolve(-1551249165));
+                if (detailData.Tables[StringResolver.Resolve(-1551249165)].Rows.Count != 0)
+                {
+                    report.SetDataSource(headerData);
+                    report.Subreports[0].SetDataSource(detailData);
+                    crystalReportViewer.ReportSource = report;
+                    report.PrintOptions.PrinterName = printerReader[StringResolver.Resolve(-1551249315)].ToString();
+                    report.PrintToPrinter(1, false, 0, 0);
+                }
+                connection.Close();
+                connection.Dispose();
+                command.Dispose();
+                adapter.Dispose();
             }
-            connection.Close();
-            connection.Dispose();
-            command.Dispose();
-            adapter.Dispose();
+            printerReader.Close();
+            printerConnection.Close();
         }
-        printerConnection.Close();
     }
 
     private void ReadSettings()

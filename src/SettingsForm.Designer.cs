@@ -182,10 +182,10 @@ public sealed class SettingsForm : Form
 			SettingsForm.GetPrivateProfileString("EMAIL", "SUBJECT", string.Empty, stringBuilder7, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
 			this.txtToEmailAddress.Text = stringBuilder7.ToString();
 			StringBuilder stringBuilder8 = new StringBuilder(255);
-			SettingsForm.GetPrivateProfileString("EMAIL", "ENABLESSL", string.Empty, stringBuilder8, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
+			SettingsForm.GetPrivateProfileString("EMAIL", "ENABLESSL", this.checkBoxEnableSSL.Checked.ToString(), stringBuilder8, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
 			this.checkBoxEnableSSL.Checked = Convert.ToBoolean(stringBuilder8.ToString());
 			StringBuilder stringBuilder9 = new StringBuilder(255);
-			SettingsForm.GetPrivateProfileString("EMAIL", "SENDERSHOWMESSAGEBOX", string.Empty, stringBuilder9, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
+			SettingsForm.GetPrivateProfileString("EMAIL", "SENDERSHOWMESSAGEBOX", this.checkBoxShowMessage.Checked.ToString(), stringBuilder9, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
 			this.checkBoxShowMessage.Checked = Convert.ToBoolean(stringBuilder9.ToString());
 		}
 		catch (Exception ex)

@@ -316,14 +316,16 @@ public sealed class SettingsForm3 : Form
     {
         try
         {
-            SqlConnection myConnection = new SqlConnection(ConnectionSettings.BuildConnectionString());
-            string Query = StringResolver.Resolve(-1551267818);
-            myConnection.Open();
-            SqlCommand MyCommand1 = new SqlCommand(Query, myConnection);
-            MyCommand1.Parameters.Add(StringResolver.Resolve(-1551265827), SqlDbType.VarChar);
-            MyCommand1.Parameters[StringResolver.Resolve(-1551265827)].Value = this.txtdept.Text;
-            MyCommand1.ExecuteNonQuery();
-            myConnection.Close();
+            using (SqlConnection myConnection = new SqlConnection(ConnectionSettings.BuildConnectionString()))
+            {
+                string Query = StringResolver.Resolve(-1551267818);
+                myConnection.Open();
+                SqlCommand MyCommand1 = new SqlCommand(Query, myConnection);
+                MyCommand1.Parameters.Add(StringResolver.Resolve(-1551265827), SqlDbType.VarChar);
+                MyCommand1.Parameters[StringResolver.Resolve(-1551265827)].Value = this.txtdept.Text;
+                MyCommand1.ExecuteNonQuery();
+                myConnection.Close();
+            }
             MessageBox.Show(StringResolver.Resolve(-1551265822), StringResolver.Resolve(-1551280824), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             baca_dept();
         }
@@ -360,20 +362,22 @@ public sealed class SettingsForm3 : Form
     {
         try
         {
-            SqlConnection myConnection = new SqlConnection(ConnectionSettings.BuildConnectionString());
-            myConnection.Open();
-            // Single quotes are doubled because the key is placed inside the query text rather
-            // than passed as a parameter.
-            string Query = StringResolver.Resolve(-1551265877) +
-                        HOSPITAL_DEPT.Replace("'", "''") + StringResolver.Resolve(-1551301363);
-            SqlCommand myCommand = new SqlCommand(Query, myConnection);
-            SqlDataReader myReader;
-            myReader = myCommand.ExecuteReader();
-            while (myReader.Read())
+            using (SqlConnection myConnection = new SqlConnection(ConnectionSettings.BuildConnectionString()))
             {
-                txtkd_dep.Text = myReader[StringResolver.Resolve(-1551249315)].ToString();
+                myConnection.Open();
+                // Single quotes are doubled because the key is placed inside the query text rather
+                // than passed as a parameter.
+                string Query = StringResolver.Resolve(-1551265877) +
+                            HOSPITAL_DEPT.Replace("'", "''") + StringResolver.Resolve(-1551301363);
+                SqlCommand myCommand = new SqlCommand(Query, myConnection);
+                SqlDataReader myReader;
+                myReader = myCommand.ExecuteReader();
+                while (myReader.Read())
+                {
+                    txtkd_dep.Text = myReader[StringResolver.Resolve(-1551249315)].ToString();
+                }
+                myConnection.Close();
             }
-            myConnection.Close();
         }
         catch (Exception excep)
         {
@@ -390,15 +394,17 @@ public sealed class SettingsForm3 : Form
     {
         try
         {
-            SqlConnection myConnection = new SqlConnection(ConnectionSettings.BuildConnectionString());
-            string Query = StringResolver.Resolve(-1551265966) +
-                        HOSPITAL_DEPT.Replace("'", "''") + StringResolver.Resolve(-1551301363);
-            myConnection.Open();
-            SqlCommand MyCommand1 = new SqlCommand(Query, myConnection);
-            MyCommand1.Parameters.Add(StringResolver.Resolve(-1551265827), SqlDbType.VarChar);
-            MyCommand1.Parameters[StringResolver.Resolve(-1551265827)].Value = this.txtkd_dep.Text;
-            MyCommand1.ExecuteNonQuery();
-            myConnection.Close();
+            using (SqlConnection myConnection = new SqlConnection(ConnectionSettings.BuildConnectionString()))
+            {
+                string Query = StringResolver.Resolve(-1551265966) +
+                            HOSPITAL_DEPT.Replace("'", "''") + StringResolver.Resolve(-1551301363);
+                myConnection.Open();
+                SqlCommand MyCommand1 = new SqlCommand(Query, myConnection);
+                MyCommand1.Parameters.Add(StringResolver.Resolve(-1551265827), SqlDbType.VarChar);
+                MyCommand1.Parameters[StringResolver.Resolve(-1551265827)].Value = this.txtkd_dep.Text;
+                MyCommand1.ExecuteNonQuery();
+                myConnection.Close();
+            }
             this.txtkd_dep.Text = string.Empty;
             this.HOSPITAL_DEPT = string.Empty;
             MessageBox.Show(StringResolver.Resolve(-1551266019), StringResolver.Resolve(-1551280824), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

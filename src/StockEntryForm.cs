@@ -526,20 +526,22 @@ private void StockEntryForm_Load(object sender, EventArgs e) {
     private void CancelOrder() {
             try
             {
-                SqlConnection connection = new SqlConnection(ConnectionSettings.BuildConnectionString());
-                string query = StringResolver.Resolve(-1551251413) + CurrentUser + StringResolver.Resolve(-1551294789) + SessionCode + StringResolver.Resolve(-1551283539);
-                connection.Open();
-                SqlCommand command = new SqlCommand(query, connection);
-                command.ExecuteNonQuery();
-                connection.Close();
-                connection.Dispose();
-                command.Dispose();
-                connection.ConnectionString = ConnectionSettings.BuildConnectionString();
-                connection.Open();
-                command.CommandText = StringResolver.Resolve(-1551243390) + SessionCode + StringResolver.Resolve(-1551296482) + CurrentUser + StringResolver.Resolve(-1551283539);
+                using (SqlConnection connection = new SqlConnection(ConnectionSettings.BuildConnectionString()))
+                {
+                    string query = StringResolver.Resolve(-1551251413) + CurrentUser + StringResolver.Resolve(-1551294789) + SessionCode + StringResolver.Resolve(-1551283539);
+                    connection.Open();
+                    SqlCommand command = new SqlCommand(query, connection);
+                    command.ExecuteNonQuery();
+                    connection.Close();
+                    connection.Dispose();
+                    command.Dispose();
+                    connection.ConnectionString = ConnectionSettings.BuildConnectionString();
+                    connection.Open();
+                    command.CommandText = StringResolver.Resolve(-1551243390) + SessionCode + StringResolver.Resolve(-1551296482) + CurrentUser + StringResolver.Resolve(-1551283539);
 
-                command.Connection = connection;
-                command.ExecuteNonQuery();
+                    command.Connection = connection;
+                    command.ExecuteNonQuery();
+                }
             }
             catch (Exception ex)
             {
