@@ -60,9 +60,8 @@ public sealed partial class ArchiveForm : Form
                 this.Width = 595;
             }
         }
-        catch (Exception exception1)
+        catch (Exception ex)
         {
-            Exception ex = exception1;
             // Every handler in this form catches all exceptions and only logs the message.
             // Failures do not appear on screen, and the form stays in whatever state it reached.
             ErrorLogger2.LogError(ex.Message, this.Text, DateTime.Now.ToString());
@@ -75,20 +74,19 @@ public sealed partial class ArchiveForm : Form
     {
         try
         {
-            // The form font changes only when the saved user name is non-empty, differs from one
-            // resolved value, and the saved password equals another. The user name is then used as
-            // the font family. A null user name throws here and is logged.
-            if ((AccountForm.SavedUserName.Length != 0) && (AccountForm.SavedUserName.ToString() != StringResolver.Resolve(-1551283737)))
+            // The form font changes only when the saved font name is non-empty, differs from one
+            // resolved value, and the font option equals another. The font name is then used as
+            // the font family. A null font name throws here and is logged.
+            if ((AccountForm.FontName.Length != 0) && (AccountForm.FontName != StringResolver.Resolve(-1551283737)))
             {
-                if (AccountForm.SavedPassword.ToString() == StringResolver.Resolve(-1551283715))
+                if (AccountForm.FontOption == StringResolver.Resolve(-1551283715))
                 {
-                    this.Font = new System.Drawing.Font(AccountForm.SavedUserName.ToString(), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 162);
+                    this.Font = new System.Drawing.Font(AccountForm.FontName, 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 162);
                 }
             }
         }
-        catch (Exception exception1)
+        catch (Exception ex)
         {
-            Exception ex = exception1;
             ErrorLogger2.LogError(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), this.Text, DateTime.Now.ToString());
         }
     }
@@ -157,9 +155,8 @@ public sealed partial class ArchiveForm : Form
                 connection1.Close();
             }
         }
-        catch (Exception exception1)
+        catch (Exception ex)
         {
-            Exception ex = exception1;
             ErrorLogger2.LogError(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
@@ -186,9 +183,8 @@ public sealed partial class ArchiveForm : Form
             this.DataGridView1.Columns[0].Visible = false;
             this.DataGridView1.Columns[1].HeaderText = StringResolver.Resolve(-1551250373);
         }
-        catch (Exception exception1)
+        catch (Exception ex)
         {
-            Exception ex = exception1;
             ErrorLogger2.LogError(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
@@ -212,9 +208,8 @@ public sealed partial class ArchiveForm : Form
             // the same range.
             this.objekty();
         }
-        catch (Exception exception1)
+        catch (Exception ex)
         {
-            Exception ex = exception1;
             ErrorLogger2.LogError(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
@@ -244,30 +239,28 @@ StringResolver.Resolve(-1551252541), this.ID_GRUPY, StringResolver.Resolve(-1551
             string commandText = string.Concat(objArray1);
             SqlCommand command1 = new SqlCommand(commandText, connection1);
             SqlDataReader reader1 = command1.ExecuteReader();
-            int freq1 = 0;
-            float num3 = 0f;
+            int count = 0;
+            float total = 0f;
 
             while (reader1.Read())
             {
                 // Each row's count and total are added up. Both are parsed from text with the
                 // current culture, and the total is kept as a float, so the sum can show rounding
                 // in its last digits.
-                freq1 += Convert.ToInt32(reader1[StringResolver.Resolve(-1551252676)].ToString());
-                num3 += Convert.ToSingle(reader1[StringResolver.Resolve(-1551252798)].ToString());
+                count += Convert.ToInt32(reader1[StringResolver.Resolve(-1551252676)].ToString());
+                total += Convert.ToSingle(reader1[StringResolver.Resolve(-1551252798)].ToString());
             }
 
-            if (freq1 > 0)
+            if (count > 0)
             {
-                Label label1 = this.Label17;
-                strArray1 = new string[5] { StringResolver.Resolve(-1551272619), freq1.ToString(), StringResolver.Resolve(-1551252770), num3.ToString(), StringResolver.Resolve(-1551252753) };
-                label1.Text = string.Concat(strArray1);
+                strArray1 = new string[5] { StringResolver.Resolve(-1551272619), count.ToString(), StringResolver.Resolve(-1551252770), total.ToString(), StringResolver.Resolve(-1551252753) };
+                this.Label17.Text = string.Concat(strArray1);
             }
 
             connection1.Close();
         }
-        catch (Exception exception1)
+        catch (Exception ex)
         {
-            Exception ex = exception1;
             ErrorLogger2.LogError(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
@@ -301,8 +294,8 @@ this.dtp1.Value.Day,
 StringResolver.Resolve(-1551301841)
             };
 
-            string text4 = string.Concat(objArray1);
-            SqlDataAdapter adapter1 = new SqlDataAdapter(text4, connection1);
+            string commandText = string.Concat(objArray1);
+            SqlDataAdapter adapter1 = new SqlDataAdapter(commandText, connection1);
             set1 = new DataSet();
             adapter1.Fill(set1, StringResolver.Resolve(-1551272016));
 
@@ -317,9 +310,8 @@ StringResolver.Resolve(-1551301841)
             DataGridView3.Columns[2].HeaderText = StringResolver.Resolve(-1551252798);
             DataGridView3.Columns[2].Width = 65;
         }
-        catch (Exception exception1)
+        catch (Exception ex)
         {
-            Exception ex = exception1;
             ErrorLogger2.LogError(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
@@ -346,9 +338,8 @@ StringResolver.Resolve(-1551301841)
                 this.button2.Text = StringResolver.Resolve(-1551270574);
             }
         }
-        catch (Exception exception1)
+        catch (Exception ex)
         {
-            Exception ex = exception1;
             ErrorLogger2.LogError(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
@@ -402,9 +393,8 @@ StringResolver.Resolve(-1551301841)
                 this.Label17.Text = string.Empty;
             }
         }
-        catch (Exception exception1)
+        catch (Exception ex)
         {
-            Exception ex = exception1;
             ErrorLogger2.LogError(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
@@ -414,14 +404,13 @@ StringResolver.Resolve(-1551301841)
     /// </summary>
     /// <param name="sender">The source of the event.</param>
     /// <param name="e">The <see cref="EventArgs"/> instance containing the event data.</param>
-    private void Button3_Click(object sender, EventArgs e)
+    private void Button5_Click(object sender, EventArgs e)
     {
         try
         {
-            // This handler is wired to Button5's Click. It returns the form to browse mode: fields
-            // are disabled and cleared, the list is enabled, and the purchase panel is reset.
-            // Zapisz, Edytuj and the delete handler also call it with null arguments, so it must
-            // never read sender or e.
+            // Returns the form to browse mode: fields are disabled and cleared, the list is enabled,
+            // and the purchase panel is reset. Zapisz, Edytuj and the delete handler also call it
+            // with null arguments, so it must never read sender or e.
             this.bloknoty(false, true, true, true);
             this.button1.Enabled = true;
             this.button2.Enabled = true;
@@ -433,9 +422,8 @@ StringResolver.Resolve(-1551301841)
             // is clicked again.
             this.ID_GRUPY = 0;
         }
-        catch (Exception exception1)
+        catch (Exception ex)
         {
-            Exception ex = exception1;
             ErrorLogger2.LogError(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
@@ -475,9 +463,8 @@ StringResolver.Resolve(-1551301841)
                 }
             }
         }
-        catch (Exception exception1)
+        catch (Exception ex)
         {
-            Exception ex = exception1;
             ErrorLogger2.LogError(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
@@ -531,11 +518,10 @@ StringResolver.Resolve(-1551301841)
             this.klienci();
             // The list is reloaded before the reset so that the new group is present once browse
             // mode returns.
-            this.Button3_Click(null, null);
+            this.Button5_Click(null, null);
         }
-        catch (Exception exception1)
+        catch (Exception ex)
         {
-            Exception ex = exception1;
             ErrorLogger2.LogError(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
@@ -581,9 +567,8 @@ StringResolver.Resolve(-1551301841)
                 }
             }
         }
-        catch (Exception exception1)
+        catch (Exception ex)
         {
-            Exception ex = exception1;
             ErrorLogger2.LogError(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
@@ -633,11 +618,10 @@ StringResolver.Resolve(-1551301841)
             }
             System.Windows.Forms.MessageBox.Show(StringResolver.Resolve(-1551251837), StringResolver.Resolve(-1551280824), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
             this.klienci();
-            this.Button3_Click(null, null);
+            this.Button5_Click(null, null);
         }
-        catch (Exception exception1)
+        catch (Exception ex)
         {
-            Exception ex = exception1;
             ErrorLogger2.LogError(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
@@ -647,11 +631,10 @@ StringResolver.Resolve(-1551301841)
     /// </summary>
     /// <param name="sender">The source of the event.</param>
     /// <param name="e">The <see cref="EventArgs"/> instance containing the event data.</param>
-    private void Button5_Click(object sender, EventArgs e)
+    private void Button3_Click(object sender, EventArgs e)
     {
-        // This handler is wired to Button3's Click and deletes the selected group after an
-        // OK/Cancel confirmation. The id is joined into the command text rather than passed as a
-        // parameter.
+        // Deletes the selected group after an OK/Cancel confirmation. The id is joined into the
+        // command text rather than passed as a parameter.
         try
         {
             if (this.ID_GRUPY != 0)
@@ -671,7 +654,7 @@ StringResolver.Resolve(-1551301841)
                     // The list is reloaded and the form reset only after the delete has run. A
                     // cancel leaves the selection and ID_GRUPY as they were.
                     this.klienci();
-                    this.Button3_Click(null, null);
+                    this.Button5_Click(null, null);
                 }
                 else
                 {
@@ -683,9 +666,8 @@ StringResolver.Resolve(-1551301841)
                 System.Windows.Forms.MessageBox.Show(StringResolver.Resolve(-1551251541), StringResolver.Resolve(-1551272882), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
             }
         }
-        catch (Exception exception1)
+        catch (Exception ex)
         {
-            Exception ex = exception1;
             ErrorLogger2.LogError(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
@@ -702,9 +684,8 @@ StringResolver.Resolve(-1551301841)
             this.towaryGrup();
             this.objekty();
         }
-        catch (Exception exception1)
+        catch (Exception ex)
         {
-            Exception ex = exception1;
             ErrorLogger2.LogError(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
@@ -721,9 +702,8 @@ StringResolver.Resolve(-1551301841)
             this.towaryGrup();
             this.objekty();
         }
-        catch (Exception exception1)
+        catch (Exception ex)
         {
-            Exception ex = exception1;
             ErrorLogger2.LogError(ex.Message, this.Text, DateTime.Now.ToString());
         }
     }
@@ -884,7 +864,7 @@ StringResolver.Resolve(-1551301841)
         this.Button5.TabIndex = 62;
         this.Button5.Text = StringResolver.Resolve(-1551270356);
         this.Button5.UseVisualStyleBackColor = false;
-        this.Button5.Click += new System.EventHandler(this.Button3_Click);
+        this.Button5.Click += new System.EventHandler(this.Button5_Click);
         // 
         // button1
         // 
@@ -906,7 +886,7 @@ StringResolver.Resolve(-1551301841)
         this.Button3.TabIndex = 60;
         this.Button3.Text = StringResolver.Resolve(-1551293492);
         this.Button3.UseVisualStyleBackColor = false;
-        this.Button3.Click += new System.EventHandler(this.Button5_Click);
+        this.Button3.Click += new System.EventHandler(this.Button3_Click);
         // 
         // button2
         // 
