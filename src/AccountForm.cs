@@ -12,9 +12,9 @@ using System.Management;
 public sealed class AccountForm : Form
 {
   [DllImport("kernel32")]
-  private static extern long WritePrivateProfileString(string o1, string o2, string o3, string o4);
+  private static extern long WritePrivateProfileString(string section, string key, string val, string filePath);
   [DllImportAttribute("kernel32", EntryPoint = "GetPrivateProfileString", SetLastError = true)]
-  private static extern Int32 GetPrivateProfileString(String in1, String in2, String in3, System.Text.StringBuilder in4, Int32 in5, String in6);
+  private static extern Int32 GetPrivateProfileString(String section, String key, String def, System.Text.StringBuilder retVal, Int32 size, String filePath);
   private System.ComponentModel.IContainer components;
   private System.Windows.Forms.Panel pnlheader;
   private Panel pnlbody;
@@ -42,19 +42,19 @@ public sealed class AccountForm : Form
   private CheckBox chkconfig;
   private Timer timer1;
   private CheckBox chkcliente;
-  public static bool PermissionOne = false;
-  public static bool PermissionTwo = false;
-  public static bool PermissionThree = false;
-  public static bool PermissionFour = false;
-  public static bool PermissionFive = false;
-  public static bool PermissionSix = false;
-  public static bool PermissionSeven = false;
-  public static bool PermissionEight = false;
-  public static string SavedUserName = string.Empty;
-  public static string SavedPassword = string.Empty;
+  public static bool PermissionConfig = false;
+  public static bool PermissionReceipts = false;
+  public static bool PermissionTerminals = false;
+  public static bool PermissionRooms = false;
+  public static bool PermissionReports = false;
+  public static bool PermissionCredit = false;
+  public static bool PermissionMasters = false;
+  public static bool PermissionCustomers = false;
+  public static string FontName = string.Empty;
+  public static string FontOption = string.Empty;
   public static int PendingAction = 0;
   public static string CurrentRecordKey = string.Empty;
-  string ini = Application.StartupPath;
+  string startupPath = Application.StartupPath;
 
     public AccountForm()
     {
@@ -98,28 +98,28 @@ public sealed class AccountForm : Form
                 while (dr.Read())
                 {
                     result = 1;
-                    PermissionOne = Convert.ToBoolean(dr["conf"]);
-                    PermissionTwo = Convert.ToBoolean(dr["boleta"]);
-                    PermissionThree = Convert.ToBoolean(dr["terminales"]);
-                    PermissionFour = Convert.ToBoolean(dr["habitaciones"]);
-                    PermissionFive = Convert.ToBoolean(dr["reportes"]);
-                    PermissionSix = Convert.ToBoolean(dr["credito"]);
-                    PermissionSeven = Convert.ToBoolean(dr["maestro"]);
-                    PermissionEight = Convert.ToBoolean(dr["cliente"]);
-                    WritePrivateProfileString("Login", "username", PasswordCipher.Encrypt(txtusername.Text, String.Empty), ini + "\\syspos.ini");
+                    PermissionConfig = Convert.ToBoolean(dr["conf"]);
+                    PermissionReceipts = Convert.ToBoolean(dr["boleta"]);
+                    PermissionTerminals = Convert.ToBoolean(dr["terminales"]);
+                    PermissionRooms = Convert.ToBoolean(dr["habitaciones"]);
+                    PermissionReports = Convert.ToBoolean(dr["reportes"]);
+                    PermissionCredit = Convert.ToBoolean(dr["credito"]);
+                    PermissionMasters = Convert.ToBoolean(dr["maestro"]);
+                    PermissionCustomers = Convert.ToBoolean(dr["cliente"]);
+                    WritePrivateProfileString("Login", "username", PasswordCipher.Encrypt(txtusername.Text, String.Empty), startupPath + "\\syspos.ini");
                     if (chkusuario.Checked)
                     {
                     
-                        WritePrivateProfileString("Login", "username", PasswordCipher.Encrypt(txtusername.Text, String.Empty), ini + "\\syspos.ini");
-                        WritePrivateProfileString("Login", "passid", PasswordCipher.Encrypt(txtpassword.Text, String.Empty), ini + "\\syspos.ini");
-                        WritePrivateProfileString("Login", "checkoption", "true", ini + "\\syspos.ini");
+                        WritePrivateProfileString("Login", "username", PasswordCipher.Encrypt(txtusername.Text, String.Empty), startupPath + "\\syspos.ini");
+                        WritePrivateProfileString("Login", "passid", PasswordCipher.Encrypt(txtpassword.Text, String.Empty), startupPath + "\\syspos.ini");
+                        WritePrivateProfileString("Login", "checkoption", "true", startupPath + "\\syspos.ini");
                        
 
                     }
                     else
                     {
-                        WritePrivateProfileString("Login", "passid", String.Empty, ini + "\\syspos.ini");
-                        WritePrivateProfileString("Login", "checkoption", "false", ini + "\\syspos.ini");
+                        WritePrivateProfileString("Login", "passid", String.Empty, startupPath + "\\syspos.ini");
+                        WritePrivateProfileString("Login", "checkoption", "false", startupPath + "\\syspos.ini");
 
                     }
                     MainForm2 ofrm = new MainForm2();
@@ -159,8 +159,8 @@ public sealed class AccountForm : Form
             GetPrivateProfileString(StringResolver.Resolve(-1551292218), StringResolver.Resolve(-1551292182), "", temp1, 255, Application.StartupPath + "\\syspos.ini");
             StringBuilder temp2 = new StringBuilder(255);
             GetPrivateProfileString(StringResolver.Resolve(-1551292218), StringResolver.Resolve(-1551292162), "", temp2, 255, Application.StartupPath + "\\syspos.ini");
-            SavedUserName = temp1.ToString();
-            SavedPassword = temp2.ToString();
+            FontName = temp1.ToString();
+            FontOption = temp2.ToString();
             if (temp1.Length != 0)
             {
                 if (temp1.ToString() != StringResolver.Resolve(-1551283737) && temp2.ToString() == StringResolver.Resolve(-1551283715))
@@ -185,7 +185,7 @@ public sealed class AccountForm : Form
         }
     }
 
-    private void login_form_Shown(object sender, EventArgs e)
+    private void AccountForm_Load(object sender, EventArgs e)
     {
         try
         {
@@ -194,11 +194,11 @@ public sealed class AccountForm : Form
             readIni();
             this.ActiveControl = txtusername;
             StringBuilder temp1 = new StringBuilder(255);
-            GetPrivateProfileString("Login", "username", "", temp1, 255, ini +"\\syspos.ini");
+            GetPrivateProfileString("Login", "username", "", temp1, 255, startupPath +"\\syspos.ini");
             StringBuilder temp2 = new StringBuilder(255);
-            GetPrivateProfileString("Login", "passid", "", temp2, 255, ini + "\\syspos.ini");
+            GetPrivateProfileString("Login", "passid", "", temp2, 255, startupPath + "\\syspos.ini");
             StringBuilder temp3 = new StringBuilder(255);
-            GetPrivateProfileString("Login", "checkoption", "", temp3, 255, ini + "\\syspos.ini");
+            GetPrivateProfileString("Login", "checkoption", "", temp3, 255, startupPath + "\\syspos.ini");
 
 
             txtusername.Text = PasswordCipher.Decrypt(temp1.ToString(), String.Empty);
@@ -540,7 +540,7 @@ public sealed class AccountForm : Form
 
 
 
-    private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+    private void AccountForm_FormClosing(object sender, FormClosingEventArgs e)
     {
         try
         {
@@ -829,8 +829,8 @@ System.ComponentModel.ComponentResourceManager resources = new System.ComponentM
          this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
          this.Text = "Datos de Terminal";
          this.TopMost = true;
-         this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
-         this.Load += new System.EventHandler(this.login_form_Shown);
+         this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.AccountForm_FormClosing);
+         this.Load += new System.EventHandler(this.AccountForm_Load);
          this.pnlheader.ResumeLayout(false);
          this.pnlheader.PerformLayout();
          ((System.ComponentModel.ISupportInitialize)(this.picLogin)).EndInit();

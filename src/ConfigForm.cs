@@ -59,12 +59,12 @@ public sealed class ConfigForm : Form
     {
         try
         {
-            // The font changes only when the saved user name is non-empty, differs from one fixed
-            // string and the saved password equals another. The user name is then used as the font
+            // The font changes only when the saved font name is non-empty, differs from one fixed
+            // string and the font option equals another. The font name is then used as the font
             // family name.
-            if (AccountForm.SavedUserName.Length > 0 && AccountForm.SavedUserName.ToString() != StringResolver.Resolve(-1551283737) && AccountForm.SavedPassword.ToString() == StringResolver.Resolve(-1551283715))
+            if (AccountForm.FontName.Length > 0 && AccountForm.FontName != StringResolver.Resolve(-1551283737) && AccountForm.FontOption == StringResolver.Resolve(-1551283715))
             {
-                this.Font = new Font(AccountForm.SavedUserName.ToString(), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(162)));
+                this.Font = new Font(AccountForm.FontName, 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(162)));
             }
         }
         catch (Exception ex)

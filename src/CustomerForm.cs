@@ -171,9 +171,9 @@ public sealed class CustomerForm : System.Windows.Forms.Form
     {
         try
         {
-            if (AccountForm.SavedUserName.Length != 0 && AccountForm.SavedUserName.ToString() != "NULL" && AccountForm.SavedPassword.ToString() == "1return")
+            if (AccountForm.FontName.Length != 0 && AccountForm.FontName != "NULL" && AccountForm.FontOption == "1return")
             {
-                this.Font = new System.Drawing.Font(AccountForm.SavedUserName.ToString(), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 162);
+                this.Font = new System.Drawing.Font(AccountForm.FontName, 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 162);
             }
         }
         catch (System.Exception ex)

@@ -37,12 +37,11 @@ public sealed class DetailViewer : Form
     {
         try
         {
-            // The font is changed only when SavedPassword is "Yes". A null SavedUserName throws on
+            // The font is changed only when FontOption is "Yes". A null FontName throws on
             // Length, which the catch below logs, and the default font is kept.
-            if (AccountForm.SavedUserName.Length > 0 && AccountForm.SavedUserName.ToString() != "" && AccountForm.SavedPassword.ToString() == "Yes")
+            if (AccountForm.FontName.Length > 0 && AccountForm.FontName != "" && AccountForm.FontOption == "Yes")
             {
-                // SavedUserName is used as the font family name.
-                this.Font = new Font(AccountForm.SavedUserName.ToString(), 8.25f, FontStyle.Bold, GraphicsUnit.Point, 162);
+                this.Font = new Font(AccountForm.FontName, 8.25f, FontStyle.Bold, GraphicsUnit.Point, 162);
             }
         }
         catch (Exception ex)

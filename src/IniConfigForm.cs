@@ -134,13 +134,13 @@ public sealed class IniConfigForm : Form
     {
         try
         {
-            // The saved user name is used as a font family, but only when it is non-empty, not
-            // "NONE", and SavedPassword is "TRUE".
-            if (AccountForm.SavedUserName.Length != 0 && AccountForm.SavedUserName.ToString() != "NONE")
+            // The saved font name is used as a font family, but only when it is non-empty, not
+            // "NONE", and FontOption is "TRUE".
+            if (AccountForm.FontName.Length != 0 && AccountForm.FontName != "NONE")
             {
-                if (AccountForm.SavedPassword.ToString() == "TRUE")
+                if (AccountForm.FontOption == "TRUE")
                 {
-                    this.Font = new System.Drawing.Font(AccountForm.SavedUserName.ToString(), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+                    this.Font = new System.Drawing.Font(AccountForm.FontName, 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
                 }
             }
         }

@@ -36,9 +36,9 @@ public sealed class LoginForm2 : Form
     {
         try
         {
-            if ((AccountForm.SavedUserName.Length != 0) && (AccountForm.SavedUserName.ToString() != StringResolver.Resolve(-1551283737)) && (AccountForm.SavedPassword.ToString() == StringResolver.Resolve(-1551283715)))
+            if ((AccountForm.FontName.Length != 0) && (AccountForm.FontName != StringResolver.Resolve(-1551283737)) && (AccountForm.FontOption == StringResolver.Resolve(-1551283715)))
             {
-                this.Font = new Font(AccountForm.SavedUserName.ToString(), 8.25f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(162)));//postavlja font na formu
+                this.Font = new Font(AccountForm.FontName, 8.25f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(162)));//postavlja font na formu
             }
         }
         catch (Exception ex)

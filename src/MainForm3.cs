@@ -36,23 +36,23 @@ public sealed class MainForm3 : Form
             InitializeComponent();
         }
 
-        private void pictureBox14_Click(object sender, EventArgs e)
+        private void picLauncher_Click(object sender, EventArgs e)
         {
             try
             {
-                if (AccountForm.PermissionSeven)
+                if (AccountForm.PermissionMasters)
                 {
                     // The panel holds one embedded view at a time. It is cleared before the new
                     // form is added.
                     ClearContentPanel();
-                    RecordsForm2 LauncherForm = new RecordsForm2();
+                    RecordsForm2 RecordsForm2 = new RecordsForm2();
                     // A Form must stop being top level before it can be added as a child control.
                     // Adding a top-level form to a panel throws.
-                    LauncherForm.TopLevel = false;
-                    ContentPanel.Controls.Add(LauncherForm);
+                    RecordsForm2.TopLevel = false;
+                    ContentPanel.Controls.Add(RecordsForm2);
                     // Recorded before Show so the resize timer can reopen this same view.
                     CurrentView = StringResolver.Resolve(-1551284481);
-                    LauncherForm.Show();
+                    RecordsForm2.Show();
                 }
                 else
                 {
@@ -73,7 +73,7 @@ public sealed class MainForm3 : Form
         /// <summary>
         /// Default view shown at load. It has no permission check, unlike the icon handlers.
         /// </summary>
-        private void OpenOrders()
+        private void OpenAboutForm()
         {
             try
             {
@@ -90,11 +90,11 @@ public sealed class MainForm3 : Form
             }
         }
 
-        private void pictureBox15_Click(object sender, EventArgs e)
+        private void picRecordList_Click(object sender, EventArgs e)
         {
             try
             {
-                if (AccountForm.PermissionOne)
+                if (AccountForm.PermissionConfig)
                 {
                     ClearContentPanel();
                     RecordListForm RecordListForm = new RecordListForm();
@@ -125,10 +125,10 @@ public sealed class MainForm3 : Form
         {
             try
             {
-                using (SqlConnection Coon = new SqlConnection(ConnectionSettings.BuildConnectionString()))
+                using (SqlConnection connection = new SqlConnection(ConnectionSettings.BuildConnectionString()))
                 {
-                    Coon.Open();
-                    SqlCommand command1 = new SqlCommand(StringResolver.Resolve(-1551284737), Coon);
+                    connection.Open();
+                    SqlCommand command1 = new SqlCommand(StringResolver.Resolve(-1551284737), connection);
                     SqlDataReader dr1 = command1.ExecuteReader();
                     while (dr1.Read())
                     {
@@ -136,7 +136,7 @@ public sealed class MainForm3 : Form
                         // suffix.
                         this.Text = this.Text + StringResolver.Resolve(-1551284805) + dr1[StringResolver.Resolve(-1551284815)].ToString();
                     }
-                    Coon.Close();
+                    connection.Close();
                 }
             }
             catch (Exception ex)
@@ -146,17 +146,17 @@ public sealed class MainForm3 : Form
         }
 
         /// <summary>
-        /// Replaces the form font only when the saved name is non-empty, differs from one resolved
-        /// value and the saved password equals another. Otherwise the designer font stays. The size
+        /// Replaces the form font only when the saved font name is non-empty, differs from one
+        /// resolved value and the font option equals another. Otherwise the designer font stays. The size
         /// is 8.25 pt bold, and 162 is passed as the GDI character set.
         /// </summary>
         private void setFont()
         {
             try
             {
-                if (AccountForm.SavedUserName.Length != 0 && AccountForm.SavedUserName.ToString() != StringResolver.Resolve(-1551283737) && AccountForm.SavedPassword.ToString() == StringResolver.Resolve(-1551283715))
+                if (AccountForm.FontName.Length != 0 && AccountForm.FontName != StringResolver.Resolve(-1551283737) && AccountForm.FontOption == StringResolver.Resolve(-1551283715))
                 {
-                    this.Font = new System.Drawing.Font(AccountForm.SavedUserName.ToString(), (float)8.25, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+                    this.Font = new System.Drawing.Font(AccountForm.FontName, 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
                 }
             }
             catch (Exception ex)
@@ -176,19 +176,19 @@ public sealed class MainForm3 : Form
         /// ViewerOpened is raised before any window opens and is lowered again in FormClosed. The
         /// second screen and the ini-driven dialogs open only after the default view is in place.
         /// </summary>
-        private void Form3_Load(object sender, EventArgs e)
+        private void MainForm3_Load(object sender, EventArgs e)
         {
             try
             {
                 setFont();
                
                 CompanyName();
-                // Paired with the reset in FormWorkSpec_FormClosed.
+                // Paired with the reset in MainForm3_FormClosed.
                 MainForm2.ViewerOpened = 1;
                 S_MenuName.Text = System.Environment.MachineName + StringResolver.Resolve(-1551284915);
-                OpenOrders();
+                OpenAboutForm();
                 _MultiScreen();
-                NetworkCardWork();
+                OpenStartupWindows();
                
             }
             catch (Exception ex)
@@ -202,29 +202,29 @@ public sealed class MainForm3 : Form
         /// resolved value, opens its dialog at startup. A missing key or file returns the empty
         /// default, so nothing opens.
         /// </summary>
-        private void NetworkCardWork()
+        private void OpenStartupWindows()
         {
             try
             {
                 // Buffers hold up to 255 characters. Longer values are truncated by
                 // GetPrivateProfileString, so they fail the comparison.
-                System.Text.StringBuilder LocalIP = new System.Text.StringBuilder(255);
-                GetPrivateProfileString(StringResolver.Resolve(-1551284990), StringResolver.Resolve(-1551284950), string.Empty, LocalIP, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
+                System.Text.StringBuilder loginSetting = new System.Text.StringBuilder(255);
+                GetPrivateProfileString(StringResolver.Resolve(-1551284990), StringResolver.Resolve(-1551284950), string.Empty, loginSetting, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
 
-                if (LocalIP.ToString() == StringResolver.Resolve(-1551284938))
+                if (loginSetting.ToString() == StringResolver.Resolve(-1551284938))
                 {
                     // The click handlers are reused with null sender and args. They do not read
                     // either argument.
-                    ncLAN_Click(null, null);
+                    picLogin_Click(null, null);
                 }
 
-                System.Text.StringBuilder ExternalIP = new System.Text.StringBuilder(255);
-                GetPrivateProfileString(StringResolver.Resolve(-1551284990), StringResolver.Resolve(-1551285042), string.Empty, ExternalIP, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
-                if (ExternalIP.ToString() == StringResolver.Resolve(-1551284938))
+                System.Text.StringBuilder chartSetting = new System.Text.StringBuilder(255);
+                GetPrivateProfileString(StringResolver.Resolve(-1551284990), StringResolver.Resolve(-1551285042), string.Empty, chartSetting, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
+                if (chartSetting.ToString() == StringResolver.Resolve(-1551284938))
                 {
                     // The same permission check as a user click applies here, so a user without
                     // the permission gets the notice at startup.
-                    cmbb_Web_Click(null, null);
+                    picChart_Click(null, null);
                 }
             }
             catch (Exception ex)
@@ -242,7 +242,6 @@ public sealed class MainForm3 : Form
         {
             try
             {
-                System.Windows.Forms.Screen[] screen = System.Windows.Forms.Screen.AllScreens;
                 if (System.Windows.Forms.Screen.AllScreens.Length > 1)
                 {
                    
@@ -301,11 +300,11 @@ public sealed class MainForm3 : Form
 
         }
 
-        private void ttblpTransfer_Click(object sender, EventArgs e)
+        private void picRecordBrowser_Click(object sender, EventArgs e)
         {
             try
             {
-                if (AccountForm.PermissionTwo)
+                if (AccountForm.PermissionReceipts)
                 {
                     ClearContentPanel();
                     RecordBrowserForm RecordBrowserForm = new RecordBrowserForm();
@@ -331,7 +330,7 @@ public sealed class MainForm3 : Form
         /// <summary>
         /// Lowers ViewerOpened and raises BalloonPending on MainForm2 when this window closes.
         /// </summary>
-        private void FormWorkSpec_FormClosed(object sender, FormClosedEventArgs e)
+        private void MainForm3_FormClosed(object sender, FormClosedEventArgs e)
         {
             try
             {
@@ -345,11 +344,11 @@ public sealed class MainForm3 : Form
             }
         }
 
-        private void pictureBox11_Click(object sender, EventArgs e)
+        private void picSecondScreen_Click(object sender, EventArgs e)
         {
             try
             {
-                if (AccountForm.PermissionThree)
+                if (AccountForm.PermissionTerminals)
                 {
                     ClearContentPanel();
                     // The same form type that _MultiScreen opens top level on the second monitor
@@ -383,12 +382,12 @@ public sealed class MainForm3 : Form
         {
             try
             {
-                if (AccountForm.PermissionEight)
+                if (AccountForm.PermissionCustomers)
                 {
                     if (SqlFragments.IsEnabled)
                     {
-                        DashboardForm2 DashboardForm = new DashboardForm2();
-                        DashboardForm.Show();
+                        DashboardForm2 DashboardForm2 = new DashboardForm2();
+                        DashboardForm2.Show();
                     }
                     else
                     {
@@ -424,22 +423,22 @@ public sealed class MainForm3 : Form
                 {
                     if (CurrentView == StringResolver.Resolve(-1551284757))
                     {
-                        pictureBox15_Click(null, null);
+                        picRecordList_Click(null, null);
                         PendingNavigation = 0;
                     }
                     else if (CurrentView == StringResolver.Resolve(-1551285014))
                     {
-                        ttblpTransfer_Click(null, null);
+                        picRecordBrowser_Click(null, null);
                         PendingNavigation = 0;
                     }
                     else if (CurrentView == StringResolver.Resolve(-1551284997))
                     {
-                        pictureBox11_Click(null, null);
+                        picSecondScreen_Click(null, null);
                         PendingNavigation = 0;
                     }
                     else if (CurrentView == StringResolver.Resolve(-1551284481))
                     {
-                        pictureBox14_Click(null, null);
+                        picLauncher_Click(null, null);
                         PendingNavigation = 0;
                     }
                     else if (CurrentView == StringResolver.Resolve(-1551285112))
@@ -454,7 +453,7 @@ public sealed class MainForm3 : Form
                     }
                     else if (CurrentView == StringResolver.Resolve(-1551284795))
                     {
-                        OpenOrders();
+                        OpenAboutForm();
                         PendingNavigation = 0;
                     }
                 }
@@ -469,7 +468,7 @@ public sealed class MainForm3 : Form
         {
             try
             {
-                if (AccountForm.PermissionSix)
+                if (AccountForm.PermissionCredit)
                 {
                     ClearContentPanel();
                     CustomerForm CustomerForm = new CustomerForm();
@@ -496,11 +495,11 @@ public sealed class MainForm3 : Form
         /// With permission, the notice is shown first and then the resolved process is started. The
         /// window itself is not closed here.
         /// </summary>
-        private void ttmiExit_Click(object sender, EventArgs e)
+        private void picExit_Click(object sender, EventArgs e)
         {
             try
             {
-                if (AccountForm.PermissionEight)
+                if (AccountForm.PermissionCustomers)
                 {
                     ResultForm Notify = new ResultForm();
                     ResultForm.DialogMessage = StringResolver.Resolve(-1551285094);
@@ -526,14 +525,14 @@ public sealed class MainForm3 : Form
         /// <summary>
         /// The item editor opens as a separate window and does not replace the panel contents.
         /// </summary>
-        private void tbMenu_Click(object sender, EventArgs e)
+        private void picItemEditor_Click(object sender, EventArgs e)
         {
             try
             {
-                if (AccountForm.PermissionFive)
+                if (AccountForm.PermissionReports)
                 {
-                    RecordsForm ItemEditorForm = new RecordsForm();
-                    ItemEditorForm.Show();
+                    RecordsForm RecordsForm = new RecordsForm();
+                    RecordsForm.Show();
                 }
                 else
                 {
@@ -571,7 +570,7 @@ public sealed class MainForm3 : Form
         /// PendingNavigation here makes the next timer tick rebuild the current view at the new
         /// size.
         /// </summary>
-        private void FormWork_SizeChanged(object sender, EventArgs e)
+        private void MainForm3_ClientSizeChanged(object sender, EventArgs e)
         {
             try
             {
@@ -596,11 +595,11 @@ public sealed class MainForm3 : Form
         /// Guarded by the same permission as the second-screen view. The key recorded here has no
         /// branch in the navigation timer.
         /// </summary>
-        private void pictureBox13_Click(object sender, EventArgs e)
+        private void picMain_Click(object sender, EventArgs e)
         {
             try
             {
-                if (AccountForm.PermissionThree)
+                if (AccountForm.PermissionTerminals)
                 {
                     ClearContentPanel();
                     MainForm MainForm = new MainForm();
@@ -625,10 +624,10 @@ public sealed class MainForm3 : Form
 
 
         /// <summary>
-        /// Opens without a permission check. NetworkCardWork also calls this at startup when its
+        /// Opens without a permission check. OpenStartupWindows also calls this at startup when its
         /// ini key matches.
         /// </summary>
-        private void ncLAN_Click(object sender, EventArgs e)
+        private void picLogin_Click(object sender, EventArgs e)
         {
             try
             {
@@ -642,13 +641,13 @@ public sealed class MainForm3 : Form
         }
 
         /// <summary>
-        /// Permission is checked on every call, including the automatic call from NetworkCardWork.
+        /// Permission is checked on every call, including the automatic call from OpenStartupWindows.
         /// </summary>
-        private void cmbb_Web_Click(object sender, EventArgs e)
+        private void picChart_Click(object sender, EventArgs e)
         {
             try
             {
-                if (AccountForm.PermissionFour)
+                if (AccountForm.PermissionRooms)
                 {
                     ChartForm ChartForm = new ChartForm();
                     ChartForm.Show();
@@ -761,7 +760,7 @@ public sealed class MainForm3 : Form
             this.picRecordList.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.picRecordList.TabIndex = 0;
             this.picRecordList.TabStop = false;
-            this.picRecordList.Click += new System.EventHandler(this.pictureBox15_Click);
+            this.picRecordList.Click += new System.EventHandler(this.picRecordList_Click);
 
             this.lblRecordList.AutoSize = true;
             this.lblRecordList.BackColor = System.Drawing.Color.Transparent;
@@ -788,7 +787,7 @@ public sealed class MainForm3 : Form
             this.picRecordBrowser.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.picRecordBrowser.TabIndex = 2;
             this.picRecordBrowser.TabStop = false;
-            this.picRecordBrowser.Click += new System.EventHandler(this.ttblpTransfer_Click);
+            this.picRecordBrowser.Click += new System.EventHandler(this.picRecordBrowser_Click);
 
             this.lblLauncher.AutoSize = true;
             this.lblLauncher.BackColor = System.Drawing.Color.Transparent;
@@ -807,7 +806,7 @@ public sealed class MainForm3 : Form
             this.picLauncher.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.picLauncher.TabIndex = 5;
             this.picLauncher.TabStop = false;
-            this.picLauncher.Click += new System.EventHandler(this.pictureBox14_Click);
+            this.picLauncher.Click += new System.EventHandler(this.picLauncher_Click);
 
             this.lblDashboard.AutoSize = true;
             this.lblDashboard.BackColor = System.Drawing.Color.Transparent;
@@ -867,7 +866,7 @@ public sealed class MainForm3 : Form
             this.picSecondScreen.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.picSecondScreen.TabIndex = 13;
             this.picSecondScreen.TabStop = false;
-            this.picSecondScreen.Click += new System.EventHandler(this.pictureBox11_Click);
+            this.picSecondScreen.Click += new System.EventHandler(this.picSecondScreen_Click);
 
             this.navigationTimer.Enabled = true;
             this.navigationTimer.Tick += new System.EventHandler(this.navigationTimer_Tick);
@@ -908,7 +907,7 @@ public sealed class MainForm3 : Form
             this.picExit.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.picExit.TabIndex = 17;
             this.picExit.TabStop = false;
-            this.picExit.Click += new System.EventHandler(this.ttmiExit_Click);
+            this.picExit.Click += new System.EventHandler(this.picExit_Click);
 
             this.lblItemEditor.AutoSize = true;
             this.lblItemEditor.BackColor = System.Drawing.Color.Transparent;
@@ -927,7 +926,7 @@ public sealed class MainForm3 : Form
             this.picItemEditor.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.picItemEditor.TabIndex = 19;
             this.picItemEditor.TabStop = false;
-            this.picItemEditor.Click += new System.EventHandler(this.tbMenu_Click);
+            this.picItemEditor.Click += new System.EventHandler(this.picItemEditor_Click);
 
             this.lblChart.AutoSize = true;
             this.lblChart.BackColor = System.Drawing.Color.Transparent;
@@ -946,7 +945,7 @@ public sealed class MainForm3 : Form
             this.picChart.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.picChart.TabIndex = 21;
             this.picChart.TabStop = false;
-            this.picChart.Click += new System.EventHandler(this.cmbb_Web_Click);
+            this.picChart.Click += new System.EventHandler(this.picChart_Click);
 
             this.lblMain.AutoSize = true;
             this.lblMain.BackColor = System.Drawing.Color.Transparent;
@@ -965,7 +964,7 @@ public sealed class MainForm3 : Form
             this.picMain.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.picMain.TabIndex = 23;
             this.picMain.TabStop = false;
-            this.picMain.Click += new System.EventHandler(this.pictureBox13_Click);
+            this.picMain.Click += new System.EventHandler(this.picMain_Click);
 
             this.lblLogin.AutoSize = true;
             this.lblLogin.BackColor = System.Drawing.Color.Transparent;
@@ -984,7 +983,7 @@ public sealed class MainForm3 : Form
             this.picLogin.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.picLogin.TabIndex = 25;
             this.picLogin.TabStop = false;
-            this.picLogin.Click += new System.EventHandler(this.ncLAN_Click);
+            this.picLogin.Click += new System.EventHandler(this.picLogin_Click);
 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -1019,9 +1018,9 @@ public sealed class MainForm3 : Form
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = StringResolver.Resolve(-1551282653);
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.Form3_Load);
-            this.ClientSizeChanged += new System.EventHandler(this.FormWork_SizeChanged);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormWorkSpec_FormClosed);
+            this.Load += new System.EventHandler(this.MainForm3_Load);
+            this.ClientSizeChanged += new System.EventHandler(this.MainForm3_ClientSizeChanged);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.MainForm3_FormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.picRecordList)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picRecordBrowser)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picLauncher)).EndInit();

@@ -206,9 +206,9 @@ public sealed partial class RecordBrowserForm : Form
 	void FontSetup()
 	{		
 		try {			
-			if(AccountForm.SavedUserName.Length != 0 && AccountForm.SavedUserName.ToString() != "< Select value >" && AccountForm.SavedPassword.ToString() == "Girl")
+			if(AccountForm.FontName.Length != 0 && AccountForm.FontName != "< Select value >" && AccountForm.FontOption == "Girl")
 			{
-				this.Font = new System.Drawing.Font(AccountForm.SavedUserName.ToString(), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point,((byte)(162)));
+				this.Font = new System.Drawing.Font(AccountForm.FontName, 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point,((byte)(162)));
 			}		
 		}catch(Exception ex){ErrorLogger2.LogError(ex.Message + System.Environment.NewLine + ex.StackTrace.ToString(),this.Text,DateTime.Now.ToString());}
 	}

@@ -157,12 +157,12 @@ public sealed class RecordBrowserForm2 : Form
     {
         try
         {
-            // The custom font is applied only when a saved name is present, is not the text
-            // "null", and the saved flag reads "checked".
-            if ((AccountForm.SavedUserName.Length != 0) && (AccountForm.SavedUserName.ToString() != "null") && (AccountForm.SavedPassword.ToString() == "checked"))
+            // The custom font is applied only when a saved font name is present, is not the text
+            // "null", and the font option reads "checked".
+            if ((AccountForm.FontName.Length != 0) && (AccountForm.FontName != "null") && (AccountForm.FontOption == "checked"))
             {
                 // 162 is the GDI character set passed along with the font name.
-                this.Font = new Font(AccountForm.SavedUserName.ToString(), 8.25f, FontStyle.Bold, GraphicsUnit.Point, 162);
+                this.Font = new Font(AccountForm.FontName, 8.25f, FontStyle.Bold, GraphicsUnit.Point, 162);
             }
         }
         catch (Exception ex)

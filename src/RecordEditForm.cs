@@ -266,11 +266,11 @@ public sealed class RecordEditForm : Form
     {
         try
         {
-            if (AccountForm.SavedUserName.Length != 0 && AccountForm.SavedUserName.ToString() != "NONE")
+            if (AccountForm.FontName.Length != 0 && AccountForm.FontName != "NONE")
             {
-                if (AccountForm.SavedPassword.ToString() == "TRUE")
+                if (AccountForm.FontOption == "TRUE")
                 {
-                    this.Font = new System.Drawing.Font(AccountForm.SavedUserName.ToString(), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+                    this.Font = new System.Drawing.Font(AccountForm.FontName, 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
                 }
             }
         }

@@ -31,12 +31,12 @@ public partial class RecordEditorForm : Form
     {
         try
         {
-            // A custom font is applied only when SavedPassword is "A" and SavedUserName is neither
-            // empty nor "0"; SavedUserName is then used as the font family name.
-            if (AccountForm.SavedUserName.Length != 0 && AccountForm.SavedUserName.ToString() != "0" && AccountForm.SavedPassword.ToString() == "A")
+            // A custom font is applied only when FontOption is "A" and FontName is neither
+            // empty nor "0".
+            if (AccountForm.FontName.Length != 0 && AccountForm.FontName != "0" && AccountForm.FontOption == "A")
             {
                 // 162 is passed as the GDI character set for the font.
-                Font = new Font(AccountForm.SavedUserName.ToString(), 8.25f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(162)));
+                Font = new Font(AccountForm.FontName, 8.25f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(162)));
             }
         }
         catch (Exception ex) { ErrorLogger2.LogError(ex.Message + Environment.NewLine + ex.StackTrace.ToString(), Text, DateTime.Now.ToString()); }

@@ -46,9 +46,9 @@ public sealed class RecordsForm : Form
         try
         {
 
-            if (AccountForm.SavedUserName.Length != 0 && AccountForm.SavedUserName.ToString() != StringResolver.Resolve(-1551283737) && AccountForm.SavedPassword.ToString() == StringResolver.Resolve(-1551283715))
+            if (AccountForm.FontName.Length != 0 && AccountForm.FontName != StringResolver.Resolve(-1551283737) && AccountForm.FontOption == StringResolver.Resolve(-1551283715))
             {
-                this.Font = new Font(AccountForm.SavedUserName.ToString(), 8.25f, FontStyle.Bold, GraphicsUnit.Point, 162);
+                this.Font = new Font(AccountForm.FontName, 8.25f, FontStyle.Bold, GraphicsUnit.Point, 162);
             }
 
         }

@@ -45,14 +45,14 @@ public sealed class RecordsForm2 : Form
             try
             {
 
-                // The custom font is applied only when a saved name is present, differs from a
-                // fixed value, and the saved password matches a fixed value; the saved name is
-                // used as the font family.
-                if (AccountForm.SavedUserName.Length != 0&& AccountForm.SavedUserName.ToString() != StringResolver.Resolve(-1551283737))
+                // The custom font is applied only when a saved font name is present, differs from a
+                // fixed value, and the font option matches a fixed value; the font name is used as
+                // the font family.
+                if (AccountForm.FontName.Length != 0&& AccountForm.FontName != StringResolver.Resolve(-1551283737))
                 {
-                    if (AccountForm.SavedPassword.ToString() == StringResolver.Resolve(-1551283715))
+                    if (AccountForm.FontOption == StringResolver.Resolve(-1551283715))
                     {
-                        this.Font = new Font(AccountForm.SavedUserName.ToString(), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(162)));
+                        this.Font = new Font(AccountForm.FontName, 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(162)));
                     }
                 }
             }

@@ -53,12 +53,11 @@ public sealed partial class SecondScreenForm : Form
     {
         try
         {
-            // SavedUserName is used as a font family name here; the form font changes only when
-            // both marker comparisons pass.
-            if (AccountForm.SavedUserName.Length != 0 && AccountForm.SavedUserName.ToString() != "##29292") //Yüklenirken Font Yazılı mı değil mi ?
+            // The form font changes only when both marker comparisons pass.
+            if (AccountForm.FontName.Length != 0 && AccountForm.FontName != "##29292") //Yüklenirken Font Yazılı mı değil mi ?
             {
-                if (AccountForm.SavedPassword.ToString() == "##297622")
-                { this.Font = new System.Drawing.Font(AccountForm.SavedUserName.ToString(), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162))); }
+                if (AccountForm.FontOption == "##297622")
+                { this.Font = new System.Drawing.Font(AccountForm.FontName, 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162))); }
             }
         }
         catch (Exception Hata)

@@ -144,9 +144,9 @@ public sealed class SettingsForm : Form
 	{
 		try
 		{
-			if (AccountForm.SavedUserName.Length != 0 && AccountForm.SavedUserName.ToString() != "" && AccountForm.SavedPassword.ToString() == "Bold")
+			if (AccountForm.FontName.Length != 0 && AccountForm.FontName != "" && AccountForm.FontOption == "Bold")
 			{
-				this.Font = new Font(AccountForm.SavedUserName.ToString(), 8.25f, FontStyle.Bold, GraphicsUnit.Point, 162);
+				this.Font = new Font(AccountForm.FontName, 8.25f, FontStyle.Bold, GraphicsUnit.Point, 162);
 			}
 		}
 		catch (Exception ex)

@@ -110,15 +110,15 @@ public sealed class SettingsForm3 : Form
     }
 
     /// <summary>
-    /// Uses the saved user name as a font family only when both conditions on the saved account
-    /// values hold. Charset 162 is passed as the GDI character set, matching the grid's cell font.
+    /// Uses the saved font name as a font family only when both conditions on the saved font
+    /// settings hold. Charset 162 is passed as the GDI character set, matching the grid's cell font.
     /// </summary>
     private void setingfontnmjudul()
     { 
         try { 
-            if (AccountForm.SavedUserName.Length > 0 && AccountForm.SavedUserName.ToString() != StringResolver.Resolve(-1551283737) && AccountForm.SavedPassword.ToString() == StringResolver.Resolve(-1551283715))
+            if (AccountForm.FontName.Length > 0 && AccountForm.FontName != StringResolver.Resolve(-1551283737) && AccountForm.FontOption == StringResolver.Resolve(-1551283715))
             {
-                this.Font = new System.Drawing.Font(AccountForm.SavedUserName.ToString(), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(162)));
+                this.Font = new System.Drawing.Font(AccountForm.FontName, 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(162)));
             }
         }
         catch (Exception excep)

@@ -44,19 +44,19 @@ public class StatusForm : Form
     {
         try
         {
-            // The form font is replaced only when SavedUserName is non-empty and not "(Default
-            // Font)", and SavedPassword is "(Default Size)". In every other case the designer font
+            // The form font is replaced only when FontName is non-empty and not "(Default
+            // Font)", and FontOption is "(Default Size)". In every other case the designer font
             // stays.
-            if (AccountForm.SavedUserName.Length > 0)
+            if (AccountForm.FontName.Length > 0)
             {
                 // font name has value
-                if (AccountForm.SavedUserName.ToString() != "(Default Font)")
+                if (AccountForm.FontName != "(Default Font)")
                 {
                     // its not default font
-                    if (AccountForm.SavedPassword.ToString() == "(Default Size)")
+                    if (AccountForm.FontOption == "(Default Size)")
                     {
                         // same as form
-                        this.Font = new System.Drawing.Font(AccountForm.SavedUserName.ToString(), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+                        this.Font = new System.Drawing.Font(AccountForm.FontName, 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
                     }
                 }
             }

@@ -38,23 +38,23 @@ public class ScreenTests : IDisposable
     [Fact]
     public void OpeningAViewInTheWorkspaceReleasesThePreviousOne()
     {
-        bool allowed = AccountForm.PermissionSeven;
-        AccountForm.PermissionSeven = true;
+        bool allowed = AccountForm.PermissionMasters;
+        AccountForm.PermissionMasters = true;
         try
         {
             using (MainForm3 form = new MainForm3())
             {
                 Panel content = form.ContentPanel;
-                Helpers.Call(form, "pictureBox14_Click", form, EventArgs.Empty);
+                Helpers.Call(form, "picLauncher_Click", form, EventArgs.Empty);
                 Control first = content.Controls.Cast<Control>().Single();
-                Helpers.Call(form, "pictureBox14_Click", form, EventArgs.Empty);
+                Helpers.Call(form, "picLauncher_Click", form, EventArgs.Empty);
                 Assert.True(first.IsDisposed);
                 Assert.IsType<RecordsForm2>(content.Controls.Cast<Control>().Single());
             }
         }
         finally
         {
-            AccountForm.PermissionSeven = allowed;
+            AccountForm.PermissionMasters = allowed;
         }
     }
 
