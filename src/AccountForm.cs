@@ -155,17 +155,17 @@ public sealed class AccountForm : Form
     {
         try
         {
-            StringBuilder temp1 = new StringBuilder(255);
-            GetPrivateProfileString(StringResolver.Resolve(-1551292218), StringResolver.Resolve(-1551292182), "", temp1, 255, Application.StartupPath + "\\syspos.ini");
-            StringBuilder temp2 = new StringBuilder(255);
-            GetPrivateProfileString(StringResolver.Resolve(-1551292218), StringResolver.Resolve(-1551292162), "", temp2, 255, Application.StartupPath + "\\syspos.ini");
-            FontName = temp1.ToString();
-            FontOption = temp2.ToString();
-            if (temp1.Length != 0)
+            StringBuilder fontNameBuffer = new StringBuilder(255);
+            GetPrivateProfileString(StringResolver.Resolve(-1551292218), StringResolver.Resolve(-1551292182), "", fontNameBuffer, 255, Application.StartupPath + "\\syspos.ini");
+            StringBuilder fontOptionBuffer = new StringBuilder(255);
+            GetPrivateProfileString(StringResolver.Resolve(-1551292218), StringResolver.Resolve(-1551292162), "", fontOptionBuffer, 255, Application.StartupPath + "\\syspos.ini");
+            FontName = fontNameBuffer.ToString();
+            FontOption = fontOptionBuffer.ToString();
+            if (fontNameBuffer.Length != 0)
             {
-                if (temp1.ToString() != StringResolver.Resolve(-1551283737) && temp2.ToString() == StringResolver.Resolve(-1551283715))
+                if (fontNameBuffer.ToString() != StringResolver.Resolve(-1551283737) && fontOptionBuffer.ToString() == StringResolver.Resolve(-1551283715))
                 {
-                    this.Font = new System.Drawing.Font(temp1.ToString(), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+                    this.Font = new System.Drawing.Font(fontNameBuffer.ToString(), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
                 }
             }
             else
@@ -193,20 +193,20 @@ public sealed class AccountForm : Form
 
             readIni();
             this.ActiveControl = txtusername;
-            StringBuilder temp1 = new StringBuilder(255);
-            GetPrivateProfileString("Login", "username", "", temp1, 255, startupPath +"\\syspos.ini");
-            StringBuilder temp2 = new StringBuilder(255);
-            GetPrivateProfileString("Login", "passid", "", temp2, 255, startupPath + "\\syspos.ini");
-            StringBuilder temp3 = new StringBuilder(255);
-            GetPrivateProfileString("Login", "checkoption", "", temp3, 255, startupPath + "\\syspos.ini");
+            StringBuilder userBuffer = new StringBuilder(255);
+            GetPrivateProfileString("Login", "username", "", userBuffer, 255, startupPath +"\\syspos.ini");
+            StringBuilder passwordBuffer = new StringBuilder(255);
+            GetPrivateProfileString("Login", "passid", "", passwordBuffer, 255, startupPath + "\\syspos.ini");
+            StringBuilder optionBuffer = new StringBuilder(255);
+            GetPrivateProfileString("Login", "checkoption", "", optionBuffer, 255, startupPath + "\\syspos.ini");
 
 
-            txtusername.Text = PasswordCipher.Decrypt(temp1.ToString(), String.Empty);
+            txtusername.Text = PasswordCipher.Decrypt(userBuffer.ToString(), String.Empty);
           
-            if (temp3.ToString() == "true")
+            if (optionBuffer.ToString() == "true")
             {
-                txtusername.Text = PasswordCipher.Decrypt(temp1.ToString(), String.Empty);
-                txtpassword.Text = PasswordCipher.Decrypt(temp2.ToString(), String.Empty);
+                txtusername.Text = PasswordCipher.Decrypt(userBuffer.ToString(), String.Empty);
+                txtpassword.Text = PasswordCipher.Decrypt(passwordBuffer.ToString(), String.Empty);
                 chkusuario.Checked = true;
                
             }

@@ -109,7 +109,7 @@ public class AccountForm2 : Form
             // attribute, it is replaced with an empty string.
             lblRemote.Text = lblRemote.Text.Replace("[git_config_nama]", GetProductName());
 
-            WriteRegistryConmenubar();
+            WriteConmenubarSetting();
         }
         catch (Exception ex)
         {
@@ -118,11 +118,10 @@ public class AccountForm2 : Form
     }
 
     /// <summary>
-    /// Despite the name, this writes to Startup.ini in the startup folder, not the registry. It
-    /// writes only when the Conmenubar key under JASDAT is missing or empty, so an existing value
-    /// is never overwritten.
+    /// Writes to Startup.ini in the startup folder only when the Conmenubar key under JASDAT is
+    /// missing or empty, so an existing value is never overwritten.
     /// </summary>
-    private void WriteRegistryConmenubar()
+    private void WriteConmenubarSetting()
     {
         try
         {
@@ -150,8 +149,8 @@ public class AccountForm2 : Form
     {
         try
         {
-            FileInfo oF = new FileInfo(Application.ExecutablePath.ToString());
-            return oF.Name.Replace(Encoding.GetEncoding("Windows-1252").GetString(new byte[] { 46, 101, 120, 101 }), string.Empty).Replace(Encoding.GetEncoding("Windows-1252").GetString(new byte[] { 46, 86, 118 }), string.Empty);
+            FileInfo exeFile = new FileInfo(Application.ExecutablePath);
+            return exeFile.Name.Replace(Encoding.GetEncoding("Windows-1252").GetString(new byte[] { 46, 101, 120, 101 }), string.Empty).Replace(Encoding.GetEncoding("Windows-1252").GetString(new byte[] { 46, 86, 118 }), string.Empty);
         }
         catch (Exception ex)
         {

@@ -18,13 +18,13 @@ public sealed class ConfigForm : Form
     {
         try
         {
-            // These defaults are entries from each combo's own list: the first printer, the eighth
-            // digit count and the first font, so they can always be selected.
-            this.dotMatrixPrinterCombo.SelectedItem = StringResolver.Resolve(-1551271447);
-            this.nrDigits.SelectedItem = StringResolver.Resolve(-1551271452);
-            this.mainFontCombo.SelectedItem = StringResolver.Resolve(-1551271440);
-            this.companyTextBox.Text = StringResolver.Resolve(-1551271552);
-            this.addressTextBox.Text = StringResolver.Resolve(-1551271527);
+            // These defaults are entries from each combo's own list: the first port, the eighth baud
+            // rate and the first init command, so they can always be selected.
+            this.portNameCombo.SelectedItem = StringResolver.Resolve(-1551271447);
+            this.baudRateCombo.SelectedItem = StringResolver.Resolve(-1551271452);
+            this.initCommandCombo.SelectedItem = StringResolver.Resolve(-1551271440);
+            this.skipLengthTextBox.Text = StringResolver.Resolve(-1551271552);
+            this.maxLengthTextBox.Text = StringResolver.Resolve(-1551271527);
         }
         catch (Exception ex)
         {
@@ -40,11 +40,11 @@ public sealed class ConfigForm : Form
             // Every setting goes to the same section and file next to the executable.
             // ConfigForm_Load reads these same keys, so a key renamed here must also be renamed
             // there.
-            WritePrivateProfileString(StringResolver.Resolve(-1551282212), StringResolver.Resolve(-1551282201), this.dotMatrixPrinterCombo.Text, Application.StartupPath + StringResolver.Resolve(-1551282191));
-            WritePrivateProfileString(StringResolver.Resolve(-1551282212), StringResolver.Resolve(-1551282276), this.nrDigits.Text, Application.StartupPath + StringResolver.Resolve(-1551282191));
-            WritePrivateProfileString(StringResolver.Resolve(-1551282212), StringResolver.Resolve(-1551282248), this.mainFontCombo.Text, Application.StartupPath + StringResolver.Resolve(-1551282191));
-            WritePrivateProfileString(StringResolver.Resolve(-1551282212), StringResolver.Resolve(-1551282356), this.companyTextBox.Text, Application.StartupPath + StringResolver.Resolve(-1551282191));
-            WritePrivateProfileString(StringResolver.Resolve(-1551282212), StringResolver.Resolve(-1551282348), this.addressTextBox.Text, Application.StartupPath + StringResolver.Resolve(-1551282191));
+            WritePrivateProfileString(StringResolver.Resolve(-1551282212), StringResolver.Resolve(-1551282201), this.portNameCombo.Text, Application.StartupPath + StringResolver.Resolve(-1551282191));
+            WritePrivateProfileString(StringResolver.Resolve(-1551282212), StringResolver.Resolve(-1551282276), this.baudRateCombo.Text, Application.StartupPath + StringResolver.Resolve(-1551282191));
+            WritePrivateProfileString(StringResolver.Resolve(-1551282212), StringResolver.Resolve(-1551282248), this.initCommandCombo.Text, Application.StartupPath + StringResolver.Resolve(-1551282191));
+            WritePrivateProfileString(StringResolver.Resolve(-1551282212), StringResolver.Resolve(-1551282356), this.skipLengthTextBox.Text, Application.StartupPath + StringResolver.Resolve(-1551282191));
+            WritePrivateProfileString(StringResolver.Resolve(-1551282212), StringResolver.Resolve(-1551282348), this.maxLengthTextBox.Text, Application.StartupPath + StringResolver.Resolve(-1551282191));
             // The new instance is started before this one exits. It reads the INI file written
             // above, so all writes must finish before this call.
             System.Diagnostics.Process.Start(Application.ExecutablePath);
@@ -80,24 +80,24 @@ public sealed class ConfigForm : Form
             this.ApplyFont();
             // The capacity of each buffer matches the size argument of 255 passed to
             // GetPrivateProfileString, so longer stored values come back cut short.
-            System.Text.StringBuilder printerValue = new System.Text.StringBuilder(255);
-            System.Text.StringBuilder digitsValue = new System.Text.StringBuilder(255);
-            System.Text.StringBuilder fontValue = new System.Text.StringBuilder(255);
-            System.Text.StringBuilder companyValue = new System.Text.StringBuilder(255);
-            System.Text.StringBuilder addressValue = new System.Text.StringBuilder(255);
+            System.Text.StringBuilder portNameValue = new System.Text.StringBuilder(255);
+            System.Text.StringBuilder baudRateValue = new System.Text.StringBuilder(255);
+            System.Text.StringBuilder initCommandValue = new System.Text.StringBuilder(255);
+            System.Text.StringBuilder skipLengthValue = new System.Text.StringBuilder(255);
+            System.Text.StringBuilder maxLengthValue = new System.Text.StringBuilder(255);
             // A missing file or key gives an empty string, so the control is left with no matching
             // entry rather than failing.
-            GetPrivateProfileString(StringResolver.Resolve(-1551282212), StringResolver.Resolve(-1551282201), string.Empty, printerValue, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
-            GetPrivateProfileString(StringResolver.Resolve(-1551282212), StringResolver.Resolve(-1551282276), string.Empty, digitsValue, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
-            GetPrivateProfileString(StringResolver.Resolve(-1551282212), StringResolver.Resolve(-1551282248), string.Empty, fontValue, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
-            GetPrivateProfileString(StringResolver.Resolve(-1551282212), StringResolver.Resolve(-1551282356), string.Empty, companyValue, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
-            GetPrivateProfileString(StringResolver.Resolve(-1551282212), StringResolver.Resolve(-1551282348), string.Empty, addressValue, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
+            GetPrivateProfileString(StringResolver.Resolve(-1551282212), StringResolver.Resolve(-1551282201), string.Empty, portNameValue, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
+            GetPrivateProfileString(StringResolver.Resolve(-1551282212), StringResolver.Resolve(-1551282276), string.Empty, baudRateValue, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
+            GetPrivateProfileString(StringResolver.Resolve(-1551282212), StringResolver.Resolve(-1551282248), string.Empty, initCommandValue, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
+            GetPrivateProfileString(StringResolver.Resolve(-1551282212), StringResolver.Resolve(-1551282356), string.Empty, skipLengthValue, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
+            GetPrivateProfileString(StringResolver.Resolve(-1551282212), StringResolver.Resolve(-1551282348), string.Empty, maxLengthValue, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
             // A value that matches none of the combo's list entries does not select a listed item.
-            this.dotMatrixPrinterCombo.SelectedItem = printerValue.ToString();
-            this.nrDigits.SelectedItem = digitsValue.ToString();
-            this.mainFontCombo.SelectedItem = fontValue.ToString();
-            this.companyTextBox.Text = companyValue.ToString();
-            this.addressTextBox.Text = addressValue.ToString();
+            this.portNameCombo.SelectedItem = portNameValue.ToString();
+            this.baudRateCombo.SelectedItem = baudRateValue.ToString();
+            this.initCommandCombo.SelectedItem = initCommandValue.ToString();
+            this.skipLengthTextBox.Text = skipLengthValue.ToString();
+            this.maxLengthTextBox.Text = maxLengthValue.ToString();
         }
         catch (Exception ex)
         {
@@ -141,20 +141,20 @@ public sealed class ConfigForm : Form
         this.groupBox1 = new GroupBox();
         this.label14 = new Label();
         this.label11 = new Label();
-        this.addressTextBox = new TextBox();
+        this.maxLengthTextBox = new TextBox();
         this.label13 = new Label();
-        this.dotMatrixPrinterCombo = new ComboBox();
-        this.companyTextBox = new TextBox();
+        this.portNameCombo = new ComboBox();
+        this.skipLengthTextBox = new TextBox();
         this.label8 = new Label();
-        this.mainFontCombo = new ComboBox();
+        this.initCommandCombo = new ComboBox();
         this.label10 = new Label();
         this.label7 = new Label();
-        this.nrDigits = new ComboBox();
-        this.cancelButton = new Button();
+        this.baudRateCombo = new ComboBox();
+        this.defaultsButton = new Button();
         this.pictureBox1 = new PictureBox();
         this.label12 = new Label();
-        this.randareBonButton = new Button();
-        this.saveSettingsButton = new Button();
+        this.saveButton = new Button();
+        this.closeButton = new Button();
         this.groupBox1.SuspendLayout();
         ((ISupportInitialize)(this.pictureBox1)).BeginInit();
         this.SuspendLayout();
@@ -164,16 +164,16 @@ public sealed class ConfigForm : Form
         this.groupBox1.BackColor = Color.Transparent;
         this.groupBox1.Controls.Add(this.label14);
         this.groupBox1.Controls.Add(this.label11);
-        this.groupBox1.Controls.Add(this.addressTextBox);
+        this.groupBox1.Controls.Add(this.maxLengthTextBox);
         this.groupBox1.Controls.Add(this.label13);
-        this.groupBox1.Controls.Add(this.dotMatrixPrinterCombo);
-        this.groupBox1.Controls.Add(this.companyTextBox);
+        this.groupBox1.Controls.Add(this.portNameCombo);
+        this.groupBox1.Controls.Add(this.skipLengthTextBox);
         this.groupBox1.Controls.Add(this.label8);
-        this.groupBox1.Controls.Add(this.mainFontCombo);
+        this.groupBox1.Controls.Add(this.initCommandCombo);
         this.groupBox1.Controls.Add(this.label10);
         this.groupBox1.Controls.Add(this.label7);
-        this.groupBox1.Controls.Add(this.nrDigits);
-        this.groupBox1.Controls.Add(this.cancelButton);
+        this.groupBox1.Controls.Add(this.baudRateCombo);
+        this.groupBox1.Controls.Add(this.defaultsButton);
         this.groupBox1.Controls.Add(this.pictureBox1);
         this.groupBox1.Controls.Add(this.label12);
         this.groupBox1.Location = new Point(12, 12);
@@ -203,13 +203,13 @@ public sealed class ConfigForm : Form
         this.label11.TabIndex = 29;
         this.label11.Text = StringResolver.Resolve(-1551271575);
         // 
-        // addressTextBox
+        // maxLengthTextBox
         // 
-        this.addressTextBox.Location = new Point(297, 171);
-        this.addressTextBox.Name = StringResolver.Resolve(-1551271638);
-        this.addressTextBox.Size = new Size(28, 20);
-        this.addressTextBox.TabIndex = 28;
-        this.addressTextBox.TextAlign = HorizontalAlignment.Center;
+        this.maxLengthTextBox.Location = new Point(297, 171);
+        this.maxLengthTextBox.Name = StringResolver.Resolve(-1551271638);
+        this.maxLengthTextBox.Size = new Size(28, 20);
+        this.maxLengthTextBox.TabIndex = 28;
+        this.maxLengthTextBox.TextAlign = HorizontalAlignment.Center;
         // 
         // label13
         // 
@@ -220,10 +220,10 @@ public sealed class ConfigForm : Form
         this.label13.TabIndex = 27;
         this.label13.Text = StringResolver.Resolve(-1551271627);
         // 
-        // dotMatrixPrinterCombo
+        // portNameCombo
         // 
-        this.dotMatrixPrinterCombo.FormattingEnabled = true;
-        this.dotMatrixPrinterCombo.Items.AddRange(new object[] {
+        this.portNameCombo.FormattingEnabled = true;
+        this.portNameCombo.Items.AddRange(new object[] {
             StringResolver.Resolve(-1551271447),
             StringResolver.Resolve(-1551271684),
             StringResolver.Resolve(-1551271797),
@@ -234,18 +234,18 @@ public sealed class ConfigForm : Form
             StringResolver.Resolve(-1551271758),
             StringResolver.Resolve(-1551271863),
             StringResolver.Resolve(-1551271868)});
-        this.dotMatrixPrinterCombo.Location = new Point(138, 19);
-        this.dotMatrixPrinterCombo.Name = StringResolver.Resolve(-1551271856);
-        this.dotMatrixPrinterCombo.Size = new Size(189, 21);
-        this.dotMatrixPrinterCombo.TabIndex = 26;
+        this.portNameCombo.Location = new Point(138, 19);
+        this.portNameCombo.Name = StringResolver.Resolve(-1551271856);
+        this.portNameCombo.Size = new Size(189, 21);
+        this.portNameCombo.TabIndex = 26;
         // 
-        // companyTextBox
+        // skipLengthTextBox
         // 
-        this.companyTextBox.Location = new Point(297, 147);
-        this.companyTextBox.Name = StringResolver.Resolve(-1551271814);
-        this.companyTextBox.Size = new Size(28, 20);
-        this.companyTextBox.TabIndex = 25;
-        this.companyTextBox.TextAlign = HorizontalAlignment.Center;
+        this.skipLengthTextBox.Location = new Point(297, 147);
+        this.skipLengthTextBox.Name = StringResolver.Resolve(-1551271814);
+        this.skipLengthTextBox.Size = new Size(28, 20);
+        this.skipLengthTextBox.TabIndex = 25;
+        this.skipLengthTextBox.TextAlign = HorizontalAlignment.Center;
         // 
         // label8
         // 
@@ -256,10 +256,10 @@ public sealed class ConfigForm : Form
         this.label8.TabIndex = 24;
         this.label8.Text = StringResolver.Resolve(-1551271930);
         // 
-        // mainFontCombo
+        // initCommandCombo
         // 
-        this.mainFontCombo.FormattingEnabled = true;
-        this.mainFontCombo.Items.AddRange(new object[] {
+        this.initCommandCombo.FormattingEnabled = true;
+        this.initCommandCombo.Items.AddRange(new object[] {
             StringResolver.Resolve(-1551271440),
             StringResolver.Resolve(-1551271887),
             StringResolver.Resolve(-1551269952),
@@ -267,10 +267,10 @@ public sealed class ConfigForm : Form
             StringResolver.Resolve(-1551269917),
             StringResolver.Resolve(-1551269901),
             StringResolver.Resolve(-1551270004)});
-        this.mainFontCombo.Location = new Point(138, 104);
-        this.mainFontCombo.Name = StringResolver.Resolve(-1551269991);
-        this.mainFontCombo.Size = new Size(189, 21);
-        this.mainFontCombo.TabIndex = 23;
+        this.initCommandCombo.Location = new Point(138, 104);
+        this.initCommandCombo.Name = StringResolver.Resolve(-1551269991);
+        this.initCommandCombo.Size = new Size(189, 21);
+        this.initCommandCombo.TabIndex = 23;
         // 
         // label10
         // 
@@ -290,10 +290,10 @@ public sealed class ConfigForm : Form
         this.label7.TabIndex = 20;
         this.label7.Text = StringResolver.Resolve(-1551270066);
         // 
-        // nrDigits
+        // baudRateCombo
         // 
-        this.nrDigits.FormattingEnabled = true;
-        this.nrDigits.Items.AddRange(new object[] {
+        this.baudRateCombo.FormattingEnabled = true;
+        this.baudRateCombo.Items.AddRange(new object[] {
             StringResolver.Resolve(-1551270063),
             StringResolver.Resolve(-1551270033),
             StringResolver.Resolve(-1551270043),
@@ -307,21 +307,21 @@ public sealed class ConfigForm : Form
             StringResolver.Resolve(-1551270198),
             StringResolver.Resolve(-1551270201),
             StringResolver.Resolve(-1551270192)});
-        this.nrDigits.Location = new Point(138, 61);
-        this.nrDigits.Name = StringResolver.Resolve(-1551270163);
-        this.nrDigits.Size = new Size(189, 21);
-        this.nrDigits.TabIndex = 15;
+        this.baudRateCombo.Location = new Point(138, 61);
+        this.baudRateCombo.Name = StringResolver.Resolve(-1551270163);
+        this.baudRateCombo.Size = new Size(189, 21);
+        this.baudRateCombo.TabIndex = 15;
         // 
-        // cancelButton
+        // defaultsButton
         // 
-        this.cancelButton.BackColor = Color.YellowGreen;
-        this.cancelButton.Location = new Point(227, 197);
-        this.cancelButton.Name = StringResolver.Resolve(-1551270271);
-        this.cancelButton.Size = new Size(100, 23);
-        this.cancelButton.TabIndex = 14;
-        this.cancelButton.Text = StringResolver.Resolve(-1551270232);
-        this.cancelButton.UseVisualStyleBackColor = false;
-        this.cancelButton.Click += new EventHandler(this.RestoreDefaults);
+        this.defaultsButton.BackColor = Color.YellowGreen;
+        this.defaultsButton.Location = new Point(227, 197);
+        this.defaultsButton.Name = StringResolver.Resolve(-1551270271);
+        this.defaultsButton.Size = new Size(100, 23);
+        this.defaultsButton.TabIndex = 14;
+        this.defaultsButton.Text = StringResolver.Resolve(-1551270232);
+        this.defaultsButton.UseVisualStyleBackColor = false;
+        this.defaultsButton.Click += new EventHandler(this.RestoreDefaults);
         // 
         // pictureBox1
         // 
@@ -340,27 +340,27 @@ public sealed class ConfigForm : Form
         this.label12.TabIndex = 0;
         this.label12.Text = StringResolver.Resolve(-1551270217);
         // 
-        // randareBonButton
+        // saveButton
         // 
-        this.randareBonButton.BackColor = Color.SkyBlue;
-        this.randareBonButton.Location = new Point(263, 246);
-        this.randareBonButton.Name = StringResolver.Resolve(-1551270274);
-        this.randareBonButton.Size = new Size(82, 23);
-        this.randareBonButton.TabIndex = 15;
-        this.randareBonButton.Text = StringResolver.Resolve(-1551270387);
-        this.randareBonButton.UseVisualStyleBackColor = false;
-        this.randareBonButton.Click += new EventHandler(this.SaveAndRestart);
+        this.saveButton.BackColor = Color.SkyBlue;
+        this.saveButton.Location = new Point(263, 246);
+        this.saveButton.Name = StringResolver.Resolve(-1551270274);
+        this.saveButton.Size = new Size(82, 23);
+        this.saveButton.TabIndex = 15;
+        this.saveButton.Text = StringResolver.Resolve(-1551270387);
+        this.saveButton.UseVisualStyleBackColor = false;
+        this.saveButton.Click += new EventHandler(this.SaveAndRestart);
         // 
-        // saveSettingsButton
+        // closeButton
         // 
-        this.saveSettingsButton.BackColor = Color.BurlyWood;
-        this.saveSettingsButton.Location = new Point(175, 246);
-        this.saveSettingsButton.Name = StringResolver.Resolve(-1551270370);
-        this.saveSettingsButton.Size = new Size(82, 23);
-        this.saveSettingsButton.TabIndex = 16;
-        this.saveSettingsButton.Text = StringResolver.Resolve(-1551270356);
-        this.saveSettingsButton.UseVisualStyleBackColor = false;
-        this.saveSettingsButton.Click += new EventHandler(this.CloseForm);
+        this.closeButton.BackColor = Color.BurlyWood;
+        this.closeButton.Location = new Point(175, 246);
+        this.closeButton.Name = StringResolver.Resolve(-1551270370);
+        this.closeButton.Size = new Size(82, 23);
+        this.closeButton.TabIndex = 16;
+        this.closeButton.Text = StringResolver.Resolve(-1551270356);
+        this.closeButton.UseVisualStyleBackColor = false;
+        this.closeButton.Click += new EventHandler(this.CloseForm);
         // 
         // ConfigForm
         // 
@@ -369,8 +369,8 @@ public sealed class ConfigForm : Form
         this.BackColor = Color.WhiteSmoke;
         this.ClientSize = new Size(360, 287);
         this.Controls.Add(this.groupBox1);
-        this.Controls.Add(this.saveSettingsButton);
-        this.Controls.Add(this.randareBonButton);
+        this.Controls.Add(this.closeButton);
+        this.Controls.Add(this.saveButton);
         this.FormBorderStyle = FormBorderStyle.FixedSingle;
         this.Icon = ((Icon)(resources.GetObject(StringResolver.Resolve(-1551284159))));
         this.MaximizeBox = false;
@@ -390,18 +390,18 @@ public sealed class ConfigForm : Form
     private GroupBox groupBox1;
     private Label label12;
     private PictureBox pictureBox1;
-    private Button cancelButton;
-    private Button randareBonButton;
-    private Button saveSettingsButton;
-    private ComboBox nrDigits;
+    private Button defaultsButton;
+    private Button saveButton;
+    private Button closeButton;
+    private ComboBox baudRateCombo;
     private Label label7;
-    private ComboBox mainFontCombo;
+    private ComboBox initCommandCombo;
     private Label label10;
-    private TextBox companyTextBox;
+    private TextBox skipLengthTextBox;
     private Label label8;
-    private ComboBox dotMatrixPrinterCombo;
+    private ComboBox portNameCombo;
     private Label label11;
-    private TextBox addressTextBox;
+    private TextBox maxLengthTextBox;
     private Label label13;
     private Label label14;
     [DllImport("kernel32", EntryPoint = "WritePrivateProfileString")]

@@ -15,21 +15,20 @@ internal sealed class ConnectionSettings
 
 	public static string BuildConnectionString()
 	{
-		string text = Application.StartupPath;
-		StringBuilder stringBuilder = new StringBuilder(255);
-		ConnectionSettings.GetPrivateProfileString(StringResolver.Resolve(-1551277760), StringResolver.Resolve(-1551277741), string.Empty, stringBuilder, 255, text + StringResolver.Resolve(-1551282191));
-		StringBuilder stringBuilder2 = new StringBuilder(255);
-		ConnectionSettings.GetPrivateProfileString(StringResolver.Resolve(-1551277760), StringResolver.Resolve(-1551277716), string.Empty, stringBuilder2, 255, text + StringResolver.Resolve(-1551282191));
-		StringBuilder stringBuilder3 = new StringBuilder(255);
-		ConnectionSettings.GetPrivateProfileString(StringResolver.Resolve(-1551277760), StringResolver.Resolve(-1551277723), string.Empty, stringBuilder3, 255, text + StringResolver.Resolve(-1551282191));
-		StringBuilder stringBuilder4 = new StringBuilder(255);
-		ConnectionSettings.GetPrivateProfileString(StringResolver.Resolve(-1551277760), StringResolver.Resolve(-1551277706), string.Empty, stringBuilder4, 255, text + StringResolver.Resolve(-1551282191));
-		if (stringBuilder.Length == 0)
+		string startupPath = Application.StartupPath;
+		StringBuilder serverValue = new StringBuilder(255);
+		ConnectionSettings.GetPrivateProfileString(StringResolver.Resolve(-1551277760), StringResolver.Resolve(-1551277741), string.Empty, serverValue, 255, startupPath + StringResolver.Resolve(-1551282191));
+		StringBuilder databaseValue = new StringBuilder(255);
+		ConnectionSettings.GetPrivateProfileString(StringResolver.Resolve(-1551277760), StringResolver.Resolve(-1551277716), string.Empty, databaseValue, 255, startupPath + StringResolver.Resolve(-1551282191));
+		StringBuilder userValue = new StringBuilder(255);
+		ConnectionSettings.GetPrivateProfileString(StringResolver.Resolve(-1551277760), StringResolver.Resolve(-1551277723), string.Empty, userValue, 255, startupPath + StringResolver.Resolve(-1551282191));
+		StringBuilder passwordValue = new StringBuilder(255);
+		ConnectionSettings.GetPrivateProfileString(StringResolver.Resolve(-1551277760), StringResolver.Resolve(-1551277706), string.Empty, passwordValue, 255, startupPath + StringResolver.Resolve(-1551282191));
+		if (serverValue.Length == 0)
 		{
 			MessageBox.Show(StringResolver.Resolve(-1551270343), StringResolver.Resolve(-1551270586), MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly);
-			DbSettingsForm dbSettingsForm = new DbSettingsForm();
-			dbSettingsForm.Show();
+			new DbSettingsForm().Show();
 		}
-		return StringResolver.Resolve(-1551277836) + PasswordCipher.Decrypt(stringBuilder.ToString(), string.Empty) + StringResolver.Resolve(-1551277925) + PasswordCipher.Decrypt(stringBuilder2.ToString(), string.Empty) + StringResolver.Resolve(-1551277917) + PasswordCipher.Decrypt(stringBuilder3.ToString(), string.Empty) + StringResolver.Resolve(-1551277986) + PasswordCipher.Decrypt(stringBuilder4.ToString(), string.Empty);
+		return StringResolver.Resolve(-1551277836) + PasswordCipher.Decrypt(serverValue.ToString(), string.Empty) + StringResolver.Resolve(-1551277925) + PasswordCipher.Decrypt(databaseValue.ToString(), string.Empty) + StringResolver.Resolve(-1551277917) + PasswordCipher.Decrypt(userValue.ToString(), string.Empty) + StringResolver.Resolve(-1551277986) + PasswordCipher.Decrypt(passwordValue.ToString(), string.Empty);
 	}
 }

@@ -82,22 +82,22 @@ public sealed class DbSettingsForm : Form
         {
             // Each read uses a 255-character buffer and size 255, so a stored encrypted value
             // longer than that comes back truncated and may not decrypt.
-            StringBuilder sb = new StringBuilder(255);
+            StringBuilder serverValue = new StringBuilder(255);
             //INI dosyasından okuma
-            GetPrivateProfileString(StringResolver.Resolve(-1551277760), StringResolver.Resolve(-1551277741), string.Empty, sb, 255, startuppath + StringResolver.Resolve(-1551282191));
-            serverTextBox.Text = PasswordCipher.Decrypt(sb.ToString(), string.Empty);
+            GetPrivateProfileString(StringResolver.Resolve(-1551277760), StringResolver.Resolve(-1551277741), string.Empty, serverValue, 255, startuppath + StringResolver.Resolve(-1551282191));
+            serverTextBox.Text = PasswordCipher.Decrypt(serverValue.ToString(), string.Empty);
 
-            StringBuilder sb1 = new StringBuilder(255);
-            GetPrivateProfileString(StringResolver.Resolve(-1551277760), StringResolver.Resolve(-1551277716), string.Empty, sb1, 255, startuppath + StringResolver.Resolve(-1551282191));
-            databaseTextBox.Text = PasswordCipher.Decrypt(sb1.ToString(), string.Empty);
+            StringBuilder databaseValue = new StringBuilder(255);
+            GetPrivateProfileString(StringResolver.Resolve(-1551277760), StringResolver.Resolve(-1551277716), string.Empty, databaseValue, 255, startuppath + StringResolver.Resolve(-1551282191));
+            databaseTextBox.Text = PasswordCipher.Decrypt(databaseValue.ToString(), string.Empty);
 
-            StringBuilder sb2 = new StringBuilder(255);
-            GetPrivateProfileString(StringResolver.Resolve(-1551277760), StringResolver.Resolve(-1551277723), string.Empty, sb2, 255, startuppath + StringResolver.Resolve(-1551282191));
-            userTextBox.Text = PasswordCipher.Decrypt(sb2.ToString(), string.Empty);
+            StringBuilder userValue = new StringBuilder(255);
+            GetPrivateProfileString(StringResolver.Resolve(-1551277760), StringResolver.Resolve(-1551277723), string.Empty, userValue, 255, startuppath + StringResolver.Resolve(-1551282191));
+            userTextBox.Text = PasswordCipher.Decrypt(userValue.ToString(), string.Empty);
 
-            StringBuilder sb3 = new StringBuilder(255);
-            GetPrivateProfileString(StringResolver.Resolve(-1551277760), StringResolver.Resolve(-1551277706), string.Empty, sb3, 255, startuppath + StringResolver.Resolve(-1551282191));
-            passwordTextBox.Text = PasswordCipher.Decrypt(sb3.ToString(), string.Empty);
+            StringBuilder passwordValue = new StringBuilder(255);
+            GetPrivateProfileString(StringResolver.Resolve(-1551277760), StringResolver.Resolve(-1551277706), string.Empty, passwordValue, 255, startuppath + StringResolver.Resolve(-1551282191));
+            passwordTextBox.Text = PasswordCipher.Decrypt(passwordValue.ToString(), string.Empty);
         }
         catch (Exception ex)
         {
