@@ -99,7 +99,7 @@ public class AccountForm2 : Form
     /// Failures here are logged and not shown, so the window still opens if the title or ini step
     /// throws.
     /// </summary>
-    private void fm_config_Load(object sender, EventArgs e)
+    private void AccountForm2_Load(object sender, EventArgs e)
     {
         try
         {
@@ -343,7 +343,7 @@ public class AccountForm2 : Form
         this.StartPosition = FormStartPosition.CenterScreen;
         this.Text = "Config";
         this.TopMost = true;
-        this.Load += new EventHandler(this.fm_config_Load);
+        this.Load += new EventHandler(this.AccountForm2_Load);
         this.groupBoxInfo.ResumeLayout(false);
         this.groupBoxInfo.PerformLayout();
         ((System.ComponentModel.ISupportInitialize)(this.picLogo)).EndInit();

@@ -64,9 +64,7 @@ public sealed class CachedReportSource3 : Component, ICachedReport
 	public string GetCustomizedCacheKey(RequestContext request)
 	{
 		// Null means no custom cache key for any request.
-		string key = null;
-
-		return key;
+		return null;
 	}
 	
 	#endregion

@@ -41,9 +41,9 @@ public sealed class DashboardForm2 : Form
     private DataGridView dataGridView1;
     private Button button3;
     private Button button2;
-    private Button pictureBox2;
+    private Button checkoutButton;
     private Label label4;
-    private Button pictureBox3;
+    private Button reportButton;
     private Button button6;
     private PictureBox pictureBox6;
     private PictureBox pictureBox5;
@@ -67,11 +67,11 @@ public sealed class DashboardForm2 : Form
         }
     }
 
-    private void Form1_Load(object sender, EventArgs e)
+    private void DashboardForm2_Load(object sender, EventArgs e)
     {
         try
         {
-            // Order matters here. settingmenu fills tipe, which pictureBox2_Click reads.
+            // Order matters here. settingmenu fills tipe, which checkoutButton_Click reads.
             // isi_nama_kasir sets FifthText and SixthText before the role check and the total
             // query use them.
             settingmenu();
@@ -95,9 +95,9 @@ public sealed class DashboardForm2 : Form
             GetPrivateProfileString("temppos", "type", string.Empty, tipe, 255, System.Windows.Forms.Application.StartupPath + "\\config.ini");
             if (tipe.ToString().Equals("admin"))
             {
-                pictureBox3.Visible = false;
+                reportButton.Visible = false;
                 // A width of 181 from x = 7 reaches x = 188, which covers the slot that
-                // pictureBox3 (x = 100, width 88) leaves.
+                // reportButton (x = 100, width 88) leaves.
                 button6.Width = 181;
             }
         }
@@ -459,7 +459,7 @@ public sealed class DashboardForm2 : Form
             ErrorLogger2.LogError(exc.Message + Environment.NewLine + exc.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
-    private void pictureBox3_Click(object sender, EventArgs e)
+    private void reportButton_Click(object sender, EventArgs e)
     {
         try
         {
@@ -477,7 +477,7 @@ public sealed class DashboardForm2 : Form
     {
 
     }
-    private void pictureBox1_Click_1(object sender, EventArgs e)
+    private void button6_Click(object sender, EventArgs e)
     {
         try
         {
@@ -516,7 +516,7 @@ public sealed class DashboardForm2 : Form
             ErrorLogger2.LogError(exc.Message + Environment.NewLine + exc.StackTrace.ToString(), Text, DateTime.Now.ToString());
         }
     }
-    private void pictureBox2_Click(object sender, EventArgs e)
+    private void checkoutButton_Click(object sender, EventArgs e)
     {
         try
         {
@@ -524,7 +524,7 @@ public sealed class DashboardForm2 : Form
             // report opens first, even though settingmenu hid its button.
             if (tipe.ToString() == "admin")
             {
-                pictureBox3_Click(null, null);
+                reportButton_Click(null, null);
             }
             // The total is stored before the checkout form opens and this form closes.
             ubah_status();
@@ -541,7 +541,7 @@ public sealed class DashboardForm2 : Form
     /// With no border, Width and Height equal the client size. Example: 1366 x 768 makes panel3
     /// 1076 wide (1366 - 290) and the grid 518 tall.
     /// </summary>
-    private void Form1_SizeChanged(object sender, EventArgs e)
+    private void DashboardForm2_ClientSizeChanged(object sender, EventArgs e)
     {
         try
         {
@@ -632,11 +632,11 @@ public sealed class DashboardForm2 : Form
                 koneksi.Dispose();
                 cmd.Dispose();
                 hasil.Dispose();
-                int bacon = no + 1;
+                int nextNumber = no + 1;
                 koneksi.ConnectionString = ConnectionSettings.BuildConnectionString();
                 koneksi.Open();
                 cmd.Connection = koneksi;
-                cmd.CommandText = StringResolver.Resolve(-1551298123) + DateTime.Now.Year + StringResolver.Resolve(-1551277389) + DateTime.Now.Month + StringResolver.Resolve(-1551277389) + DateTime.Now.Day + StringResolver.Resolve(-1551298186) + bacon;
+                cmd.CommandText = StringResolver.Resolve(-1551298123) + DateTime.Now.Year + StringResolver.Resolve(-1551277389) + DateTime.Now.Month + StringResolver.Resolve(-1551277389) + DateTime.Now.Day + StringResolver.Resolve(-1551298186) + nextNumber;
 
                 cmd.ExecuteNonQuery();
                 koneksi.Close();
@@ -676,11 +676,11 @@ public sealed class DashboardForm2 : Form
                 koneksi.Dispose();
                 cmd.Dispose();
                 hasil.Dispose();
-                int bacon1 = no + 1;
+                int nextNumber = no + 1;
                 koneksi.ConnectionString = ConnectionSettings.BuildConnectionString();
                 koneksi.Open();
                 cmd.Connection = koneksi;
-                cmd.CommandText = StringResolver.Resolve(-1551298123) + DateTime.Now.Year + StringResolver.Resolve(-1551277389) + DateTime.Now.Month + StringResolver.Resolve(-1551277389) + DateTime.Now.Day + StringResolver.Resolve(-1551298186) + bacon1;
+                cmd.CommandText = StringResolver.Resolve(-1551298123) + DateTime.Now.Year + StringResolver.Resolve(-1551277389) + DateTime.Now.Month + StringResolver.Resolve(-1551277389) + DateTime.Now.Day + StringResolver.Resolve(-1551298186) + nextNumber;
 
                 cmd.ExecuteNonQuery();
                 koneksi.Close();
@@ -690,8 +690,7 @@ public sealed class DashboardForm2 : Form
             koneksi.Close();
             // This is string concatenation. Example: ok "T" with a stored counter of 7 returns
             // "T8".
-            string hasilopo = Convert.ToString(ok + no);
-            return hasilopo;
+            return ok + no;
         }
         catch (Exception exc)
         {
@@ -960,10 +959,6 @@ public sealed class DashboardForm2 : Form
         base.Dispose(disposing);
     }
 
-    /// <summary>
-    /// Handler names do not follow the controls. button6 opens the item picker through
-    /// pictureBox1_Click_1, and pictureBox2 and pictureBox3 are Buttons.
-    /// </summary>
     private void InitializeComponent()
     {
         ComponentResourceManager resources = new ComponentResourceManager(typeof(DashboardForm2));
@@ -972,9 +967,9 @@ public sealed class DashboardForm2 : Form
         panel3 = new Panel();
         panel1 = new Panel();
         button6 = new Button();
-        pictureBox3 = new Button();
+        reportButton = new Button();
         label4 = new Label();
-        pictureBox2 = new Button();
+        checkoutButton = new Button();
         button3 = new Button();
         button2 = new Button();
         label5 = new Label();
@@ -1016,9 +1011,9 @@ public sealed class DashboardForm2 : Form
         // 
         panel1.BackColor = Color.WhiteSmoke;
         panel1.Controls.Add(button6);
-        panel1.Controls.Add(pictureBox3);
+        panel1.Controls.Add(reportButton);
         panel1.Controls.Add(label4);
-        panel1.Controls.Add(pictureBox2);
+        panel1.Controls.Add(checkoutButton);
         panel1.Controls.Add(button3);
         panel1.Controls.Add(button2);
         panel1.Controls.Add(label5);
@@ -1042,20 +1037,20 @@ public sealed class DashboardForm2 : Form
         button6.TabIndex = 62;
         button6.Text = StringResolver.Resolve(-1551296695);
         button6.UseVisualStyleBackColor = false;
-        button6.Click += new EventHandler(pictureBox1_Click_1);
+        button6.Click += new EventHandler(button6_Click);
         // 
-        // pictureBox3
+        // reportButton
         // 
-        pictureBox3.Anchor = AnchorStyles.Top;
-        pictureBox3.BackColor = Color.SkyBlue;
-        pictureBox3.Font = new Font(StringResolver.Resolve(-1551271258), 11.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(162)));
-        pictureBox3.Location = new Point(100, 97);
-        pictureBox3.Name = StringResolver.Resolve(-1551283961);
-        pictureBox3.Size = new Size(88, 39);
-        pictureBox3.TabIndex = 61;
-        pictureBox3.Text = StringResolver.Resolve(-1551283926);
-        pictureBox3.UseVisualStyleBackColor = false;
-        pictureBox3.Click += new EventHandler(pictureBox3_Click);
+        reportButton.Anchor = AnchorStyles.Top;
+        reportButton.BackColor = Color.SkyBlue;
+        reportButton.Font = new Font(StringResolver.Resolve(-1551271258), 11.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(162)));
+        reportButton.Location = new Point(100, 97);
+        reportButton.Name = StringResolver.Resolve(-1551283961);
+        reportButton.Size = new Size(88, 39);
+        reportButton.TabIndex = 61;
+        reportButton.Text = StringResolver.Resolve(-1551283926);
+        reportButton.UseVisualStyleBackColor = false;
+        reportButton.Click += new EventHandler(reportButton_Click);
         // 
         // label4
         // 
@@ -1067,18 +1062,18 @@ public sealed class DashboardForm2 : Form
         label4.TabIndex = 0;
         label4.Text = StringResolver.Resolve(-1551280453);
         // 
-        // pictureBox2
+        // checkoutButton
         // 
-        pictureBox2.Anchor = AnchorStyles.Top;
-        pictureBox2.BackColor = Color.YellowGreen;
-        pictureBox2.Font = new Font(StringResolver.Resolve(-1551271258), 11.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(162)));
-        pictureBox2.Location = new Point(191, 97);
-        pictureBox2.Name = StringResolver.Resolve(-1551296669);
-        pictureBox2.Size = new Size(87, 84);
-        pictureBox2.TabIndex = 60;
-        pictureBox2.Text = StringResolver.Resolve(-1551296759);
-        pictureBox2.UseVisualStyleBackColor = false;
-        pictureBox2.Click += new EventHandler(pictureBox2_Click);
+        checkoutButton.Anchor = AnchorStyles.Top;
+        checkoutButton.BackColor = Color.YellowGreen;
+        checkoutButton.Font = new Font(StringResolver.Resolve(-1551271258), 11.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(162)));
+        checkoutButton.Location = new Point(191, 97);
+        checkoutButton.Name = StringResolver.Resolve(-1551296669);
+        checkoutButton.Size = new Size(87, 84);
+        checkoutButton.TabIndex = 60;
+        checkoutButton.Text = StringResolver.Resolve(-1551296759);
+        checkoutButton.UseVisualStyleBackColor = false;
+        checkoutButton.Click += new EventHandler(checkoutButton_Click);
         // 
         // button3
         // 
@@ -1211,8 +1206,8 @@ public sealed class DashboardForm2 : Form
         StartPosition = FormStartPosition.CenterScreen;
         Text = StringResolver.Resolve(-1551296077);
         WindowState = FormWindowState.Maximized;
-        Load += new EventHandler(Form1_Load);
-        ClientSizeChanged += new EventHandler(Form1_SizeChanged);
+        Load += new EventHandler(DashboardForm2_Load);
+        ClientSizeChanged += new EventHandler(DashboardForm2_ClientSizeChanged);
         ((ISupportInitialize)pictureBox1).EndInit();
         panel1.ResumeLayout(false);
         panel1.PerformLayout();

@@ -10,7 +10,7 @@ public sealed class HistoryForm : Form
     /// <summary>
     /// The record's code exactly as typed in RecordEditForm, set before Show.
     /// </summary>
-    public static string axz = string.Empty;
+    public static string RecordCode = string.Empty;
 
     public HistoryForm()
     {

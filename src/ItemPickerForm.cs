@@ -127,8 +127,7 @@ public sealed class ItemPickerForm : Form
 			}
 			else
 			{
-				TextBox textBox = this.selectedTextBox;
-				textBox.Text = textBox.Text + Environment.NewLine + this.selectedItem;
+				this.selectedTextBox.Text += Environment.NewLine + this.selectedItem;
 			}
 			this.addedCount++;
 		}
@@ -147,8 +146,7 @@ public sealed class ItemPickerForm : Form
 			}
 			else
 			{
-				TextBox textBox = this.selectedTextBox;
-				textBox.Text = textBox.Text + StringResolver.Resolve(-1551300857) + this.selectedItem;
+				this.selectedTextBox.Text += StringResolver.Resolve(-1551300857) + this.selectedItem;
 			}
 			this.addedCount++;
 		}

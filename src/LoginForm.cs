@@ -58,7 +58,7 @@ public sealed class LoginForm : Form
 		this.InitializeComponent();
 	}
 
-	private void pictureBox1_Click(object sender, EventArgs e)
+	private void txtMpin_Click(object sender, EventArgs e)
 	{
 		try
 		{
@@ -70,7 +70,7 @@ public sealed class LoginForm : Form
 		}
 	}
 
-	private void frmMPIN_Load(object sender, EventArgs e)
+	private void LoginForm_Load(object sender, EventArgs e)
 	{
 		try
 		{
@@ -221,7 +221,7 @@ public sealed class LoginForm : Form
 		}
 	}
 
-	private void btnStar_Click(object sender, EventArgs e)
+	private void LoginForm_Click(object sender, EventArgs e)
 	{
 		try
 		{
@@ -519,7 +519,7 @@ public sealed class LoginForm : Form
 		this.txtMpin.PasswordChar = '*';
 		this.txtMpin.Size = new Size(281, 38);
 		this.txtMpin.TabIndex = 1;
-		this.txtMpin.Click += new EventHandler(this.pictureBox1_Click);
+		this.txtMpin.Click += new EventHandler(this.txtMpin_Click);
 		this.txtMpin.KeyPress += new KeyPressEventHandler(this.txtMpin_KeyPress);
 		this.label1.AutoSize = true;
 		this.label1.Font = new Font(StringResolver.Resolve(-1551271258), 12f, FontStyle.Bold, GraphicsUnit.Point, 162);
@@ -566,8 +566,8 @@ public sealed class LoginForm : Form
 		base.StartPosition = FormStartPosition.CenterScreen;
 		this.Text = StringResolver.Resolve(-1551295654);
 		base.WindowState = FormWindowState.Maximized;
-		base.Load += new EventHandler(this.frmMPIN_Load);
-		base.Click += new EventHandler(this.btnStar_Click);
+		base.Load += new EventHandler(this.LoginForm_Load);
+		base.Click += new EventHandler(this.LoginForm_Click);
 		this.panel1.ResumeLayout(false);
 		this.panel2.ResumeLayout(false);
 		this.panel2.PerformLayout();

@@ -95,8 +95,8 @@ public sealed class LoginForm2 : Form
                 string koodVeze;
                 object[] elementi = { StringResolver.Resolve(-1551277370), txt_ulica.Text.Replace("'", "''"), StringResolver.Resolve(-1551277315), txt_mesto.Text.Replace("'", "''"), StringResolver.Resolve(-1551277436), DateTime.Now.Year, StringResolver.Resolve(-1551277389), DateTime.Now.Month, StringResolver.Resolve(-1551277389), DateTime.Now.Day, StringResolver.Resolve(-1551277493) };
                 koodVeze = string.Concat(elementi);
-                SqlCommand siodk = new SqlCommand(koodVeze, veza);
-                siodk.ExecuteNonQuery();
+                SqlCommand command = new SqlCommand(koodVeze, veza);
+                command.ExecuteNonQuery();
 
                 veza.Close();//zatvaranje online konekcije
             }

@@ -151,7 +151,7 @@ public class MainForm : Form  {
                     timeLabel.Text = StringResolver.Resolve(-1551295913);
                     if (status == StringResolver.Resolve(-1551284938)) {
                         DateTime startTime = Convert.ToDateTime(dataSet.Tables[StringResolver.Resolve(-1551285014)].Rows[i][StringResolver.Resolve(-1551295892)].ToString());
-                        DateTime now = Convert.ToDateTime(DateTime.Now);
+                        DateTime now = DateTime.Now;
                         TimeSpan elapsed = now - startTime;
                         if (elapsed.Hours > 0) {
                             timeLabel.Text = elapsed.Hours + StringResolver.Resolve(-1551295982) + elapsed.Minutes + StringResolver.Resolve(-1551295956);

@@ -60,10 +60,10 @@ public sealed class MainForm2 : Form
     private bool autoMailEnabled;
 
     [DllImport("kernel32", EntryPoint = "WritePrivateProfileString")]
-    private static extern long WritePrivateProfileString(string p0, string p1, string p2, string p3);
+    private static extern long WritePrivateProfileString(string section, string key, string val, string filePath);
 
     [DllImport("kernel32", EntryPoint = "GetPrivateProfileString")]
-    private static extern int GetPrivateProfileString(string p0, string p1, string p2, StringBuilder p3, int p4, string p5);
+    private static extern int GetPrivateProfileString(string section, string key, string def, StringBuilder retVal, int size, string filePath);
 
     private IContainer components;
 
@@ -206,7 +206,7 @@ public sealed class MainForm2 : Form
     {
         try
         {
-            this.serialPort.PortName = Convert.ToString(this.portName.ToString());
+            this.serialPort.PortName = this.portName.ToString();
             // An empty or non-numeric baud rate throws here, and the port then stays closed.
             this.serialPort.BaudRate = Convert.ToInt32(this.baudRate.ToString());
             this.serialPort.Open();
@@ -381,15 +381,14 @@ public sealed class MainForm2 : Form
             message.From = new MailAddress(this.senderAddress, this.mailTitle);
             message.To.Add(this.senderAddress);
             message.Subject = this.mailTitle ?? string.Empty;
-            MailMessage mail = message;
-            mail.Body = StringResolver.Resolve(-1551282757) + System.DateTime.Now.ToLongDateString() + StringResolver.Resolve(-1551282976) + this.GetDailyValueA() + StringResolver.Resolve(-1551283046) + this.GetDailyValueB() + StringResolver.Resolve(-1551283125) + this.GetDailyValueC() + StringResolver.Resolve(-1551283082) + this.GetTotalValue() + StringResolver.Resolve(-1551285299);
+            message.Body = StringResolver.Resolve(-1551282757) + System.DateTime.Now.ToLongDateString() + StringResolver.Resolve(-1551282976) + this.GetDailyValueA() + StringResolver.Resolve(-1551283046) + this.GetDailyValueB() + StringResolver.Resolve(-1551283125) + this.GetDailyValueC() + StringResolver.Resolve(-1551283082) + this.GetTotalValue() + StringResolver.Resolve(-1551285299);
             SmtpClient client = new SmtpClient();
             // An empty or non-numeric port throws here, before anything is sent.
             client.Port = Convert.ToInt32(this.smtpPort);
             client.Host = this.smtpHost;
             client.EnableSsl = this.smtpSsl;
             client.Credentials = new NetworkCredential(this.senderAddress, this.senderPassword);
-            client.Send(mail);
+            client.Send(message);
             this.mailSentStatus = StringResolver.Resolve(-1551285502);
             this.trayIcon.ShowBalloonTip(10, this.Text, StringResolver.Resolve(-1551285479) + this.senderAddress + StringResolver.Resolve(-1551285472), ToolTipIcon.Info);
         }
@@ -405,7 +404,6 @@ public sealed class MainForm2 : Form
     /// </summary>
     private string GetTotalValue()
     {
-        string result;
         try
         {
             SqlConnection connection = new SqlConnection(ConnectionSettings.BuildConnectionString());
@@ -419,15 +417,13 @@ public sealed class MainForm2 : Form
             }
 
             connection.Close();
-            result = value;
+            return value;
         }
         catch (Exception ex)
         {
             ErrorLogger2.LogError(ex.Message, this.Text, System.DateTime.Now.ToString());
-            result = string.Empty;
+            return string.Empty;
         }
-
-        return result;
     }
 
     /// <summary>
@@ -437,7 +433,6 @@ public sealed class MainForm2 : Form
     /// </summary>
     private string GetDailyValueC()
     {
-        string result;
         try
         {
             SqlConnection connection = new SqlConnection(ConnectionSettings.BuildConnectionString());
@@ -452,15 +447,13 @@ public sealed class MainForm2 : Form
             }
 
             connection.Close();
-            result = value;
+            return value;
         }
         catch (Exception ex)
         {
             ErrorLogger2.LogError(ex.Message, this.Text, System.DateTime.Now.ToString());
-            result = string.Empty;
+            return string.Empty;
         }
-
-        return result;
     }
 
     /// <summary>
@@ -468,7 +461,6 @@ public sealed class MainForm2 : Form
     /// </summary>
     private string GetDailyValueB()
     {
-        string result;
         try
         {
             SqlConnection connection = new SqlConnection(ConnectionSettings.BuildConnectionString());
@@ -483,15 +475,13 @@ public sealed class MainForm2 : Form
             }
 
             connection.Close();
-            result = value;
+            return value;
         }
         catch (Exception ex)
         {
             ErrorLogger2.LogError(ex.Message, this.Text, System.DateTime.Now.ToString());
-            result = string.Empty;
+            return string.Empty;
         }
-
-        return result;
     }
 
     /// <summary>
@@ -499,7 +489,6 @@ public sealed class MainForm2 : Form
     /// </summary>
     private string GetDailyValueA()
     {
-        string result;
         try
         {
             SqlConnection connection = new SqlConnection(ConnectionSettings.BuildConnectionString());
@@ -514,15 +503,13 @@ public sealed class MainForm2 : Form
             }
 
             connection.Close();
-            result = value;
+            return value;
         }
         catch (Exception ex)
         {
             ErrorLogger2.LogError(ex.Message, this.Text, System.DateTime.Now.ToString());
-            result = string.Empty;
+            return string.Empty;
         }
-
-        return result;
     }
 
     /// <summary>

@@ -140,7 +140,7 @@ public sealed class RecordBrowserForm2 : Form
         base.Dispose(disposing);
     }
 
-    private void frmDataSales_Load(object sender, EventArgs e)
+    private void RecordBrowserForm2_Load(object sender, EventArgs e)
     {
         try
         {
@@ -373,7 +373,7 @@ public sealed class RecordBrowserForm2 : Form
         base.StartPosition = FormStartPosition.CenterScreen;
         this.Text = StringResolver.Resolve(-1551239581);
         base.TopMost = true;
-        base.Load += new EventHandler(this.frmDataSales_Load);
+        base.Load += new EventHandler(this.RecordBrowserForm2_Load);
         this.splitContainer1.Panel1.ResumeLayout(false);
         this.splitContainer1.Panel2.ResumeLayout(false);
         this.splitContainer1.ResumeLayout(false);

@@ -235,12 +235,12 @@ public sealed class RecordEditForm : Form
     {
         try
         {
-            StockEntryForm hf = new StockEntryForm();
+            StockEntryForm stockEntryForm = new StockEntryForm();
             // The account code is handed over through static fields before Show, and this form
             // then closes.
             StockEntryForm.CurrentUser = idTextBox.Text;
             StockEntryForm.StartupMode = 0;
-            hf.Show();
+            stockEntryForm.Show();
             Close();
         }
         catch (Exception ex)
@@ -252,10 +252,10 @@ public sealed class RecordEditForm : Form
     {
         try
         {
-            ReportViewerForm2 h = new ReportViewerForm2();
+            ReportViewerForm2 reportForm = new ReportViewerForm2();
             // The report window receives the code exactly as it appears in the box.
             ReportViewerForm2.ReportFilter = idTextBox.Text;
-            h.Show();
+            reportForm.Show();
         }
         catch (Exception ex)
         {
@@ -283,10 +283,10 @@ public sealed class RecordEditForm : Form
     {
         try
         {
-            HistoryForm jh = new HistoryForm();
+            HistoryForm historyForm = new HistoryForm();
             // The history window receives the code exactly as it appears in the box.
-            HistoryForm.axz = idTextBox.Text;
-            jh.Show();
+            HistoryForm.RecordCode = idTextBox.Text;
+            historyForm.Show();
         }
         catch (Exception ex)
         {

@@ -11,13 +11,11 @@ internal sealed class RemoteTextDownloader
 		try
 		{
 			WebClient webClient = new WebClient();
-			string text = StringResolver.Resolve(-1551294295);
-			return webClient.DownloadString(text);
+			return webClient.DownloadString(StringResolver.Resolve(-1551294295));
 		}
 		catch (Exception)
 		{
-			string result = StringResolver.Resolve(-1551294372);
-			return result;
+			return StringResolver.Resolve(-1551294372);
 		}
 	}
 }

@@ -25,7 +25,7 @@ public sealed class ReportViewerForm2 : Form
         this.InitializeComponent();
     }
 
-    private void Form3_Load(object sender, EventArgs e)
+    private void ReportViewerForm2_Load(object sender, EventArgs e)
     {
         try
         {
@@ -88,7 +88,7 @@ public sealed class ReportViewerForm2 : Form
         base.StartPosition = FormStartPosition.CenterScreen;
         this.Text = "Form1";
         base.TopMost = true;
-        base.Load += new EventHandler(this.Form3_Load);
+        base.Load += new EventHandler(this.ReportViewerForm2_Load);
         base.ResumeLayout(false);
     }
 }

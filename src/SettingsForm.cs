@@ -155,7 +155,7 @@ public sealed class SettingsForm : Form
 		}
 	}
 
-	private void EmailSetup_Load(object sender, EventArgs e)
+	private void SettingsForm_Load(object sender, EventArgs e)
 	{
 		try
 		{
@@ -384,7 +384,7 @@ public sealed class SettingsForm : Form
 		base.StartPosition = FormStartPosition.CenterScreen;
 		this.Text = "Email Setup";
 		base.TopMost = true;
-		base.Load += this.EmailSetup_Load;
+		base.Load += this.SettingsForm_Load;
 		this.groupBox1.ResumeLayout(false);
 		this.groupBox1.PerformLayout();
 		base.ResumeLayout(false);

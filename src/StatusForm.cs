@@ -25,7 +25,7 @@ public class StatusForm : Form
         InitializeComponent();
     }
 
-    private void fm_filter_Load(object sender, EventArgs e)
+    private void StatusForm_Load(object sender, EventArgs e)
     {
         try
         {
@@ -243,7 +243,7 @@ public class StatusForm : Form
         this.StartPosition = FormStartPosition.CenterScreen;
         this.Text = "Filter";
         this.TopMost = true;
-        this.Load += new EventHandler(this.fm_filter_Load);
+        this.Load += new EventHandler(this.StatusForm_Load);
         this.groupBoxFilter.ResumeLayout(false);
         this.groupBoxFilter.PerformLayout();
         this.ResumeLayout(false);
