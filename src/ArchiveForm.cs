@@ -408,9 +408,9 @@ StringResolver.Resolve(-1551301841)
     {
         try
         {
-            // Returns the form to browse mode: fields are disabled and cleared, the list is enabled,
-            // and the purchase panel is reset. Zapisz, Edytuj and the delete handler also call it
-            // with null arguments, so it must never read sender or e.
+            // Returns the form to browse mode: fields are disabled and cleared, the list is
+            // enabled, and the purchase panel is reset. Zapisz, Edytuj and the delete handler also
+            // call it with null arguments, so it must never read sender or e.
             this.bloknoty(false, true, true, true);
             this.button1.Enabled = true;
             this.button2.Enabled = true;

@@ -18,8 +18,8 @@ public sealed class ConfigForm : Form
     {
         try
         {
-            // These defaults are entries from each combo's own list: the first port, the eighth baud
-            // rate and the first init command, so they can always be selected.
+            // These defaults are entries from each combo's own list: the first port, the eighth
+            // baud rate and the first init command, so they can always be selected.
             this.portNameCombo.SelectedItem = StringResolver.Resolve(-1551271447);
             this.baudRateCombo.SelectedItem = StringResolver.Resolve(-1551271452);
             this.initCommandCombo.SelectedItem = StringResolver.Resolve(-1551271440);

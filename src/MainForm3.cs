@@ -147,8 +147,8 @@ public sealed class MainForm3 : Form
 
         /// <summary>
         /// Replaces the form font only when the saved font name is non-empty, differs from one
-        /// resolved value and the font option equals another. Otherwise the designer font stays. The size
-        /// is 8.25 pt bold, and 162 is passed as the GDI character set.
+        /// resolved value and the font option equals another. Otherwise the designer font stays.
+        /// The size is 8.25 pt bold, and 162 is passed as the GDI character set.
         /// </summary>
         private void setFont()
         {
@@ -641,7 +641,8 @@ public sealed class MainForm3 : Form
         }
 
         /// <summary>
-        /// Permission is checked on every call, including the automatic call from OpenStartupWindows.
+        /// Permission is checked on every call, including the automatic call from
+        /// OpenStartupWindows.
         /// </summary>
         private void picChart_Click(object sender, EventArgs e)
         {

@@ -9,9 +9,9 @@ public sealed partial class RecordBrowserForm : Form
 	private GroupBox grpMain;
 	private DataGridView dgvMain;
 	private TextBox txtPretraga;
-	private Button btnDodaj;
-	private Button btnObrisi;
 	private Button btnStavke;
+	private Button btnLogovi;
+	private Button btnDodaj;
 	private Button btnUredi;
 	private Panel pnlBottom;
 	private Label lblStatus;
@@ -37,9 +37,9 @@ public sealed partial class RecordBrowserForm : Form
 		this.txtPretraga = new System.Windows.Forms.TextBox();
 		this.pnlBottom = new System.Windows.Forms.Panel();
 		this.btnUredi = new System.Windows.Forms.Button();
-		this.btnObrisi = new System.Windows.Forms.Button();
-		this.btnStavke = new System.Windows.Forms.Button();
+		this.btnLogovi = new System.Windows.Forms.Button();
 		this.btnDodaj = new System.Windows.Forms.Button();
+		this.btnStavke = new System.Windows.Forms.Button();
 		this.dgvMain = new System.Windows.Forms.DataGridView();
 		this.tltUpozorenja = new System.Windows.Forms.ToolTip(this.components);
 		this.grpMain.SuspendLayout();
@@ -91,7 +91,7 @@ public sealed partial class RecordBrowserForm : Form
 		this.txtPretraga.Size = new System.Drawing.Size(130, 20);
 		this.txtPretraga.TabIndex = 2;
 		this.txtPretraga.Text = "Pretraga";
-		this.txtPretraga.Click += new System.EventHandler(this.TxtPretragaLeave);
+		this.txtPretraga.Click += new System.EventHandler(this.TxtPretragaClick);
 		this.txtPretraga.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TxtPretragaKeyPress);
 		this.txtPretraga.MouseHover += new System.EventHandler(this.TxtPretragaMouseHover);
 		// 
@@ -100,9 +100,9 @@ public sealed partial class RecordBrowserForm : Form
 		this.pnlBottom.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
 		this.pnlBottom.BackColor = System.Drawing.Color.Transparent;
 		this.pnlBottom.Controls.Add(this.btnUredi);
-		this.pnlBottom.Controls.Add(this.btnObrisi);
-		this.pnlBottom.Controls.Add(this.btnStavke);
+		this.pnlBottom.Controls.Add(this.btnLogovi);
 		this.pnlBottom.Controls.Add(this.btnDodaj);
+		this.pnlBottom.Controls.Add(this.btnStavke);
 		this.pnlBottom.Location = new System.Drawing.Point(464, 483);
 		this.pnlBottom.Name = "pnlBottom";
 		this.pnlBottom.Size = new System.Drawing.Size(448, 30);
@@ -119,38 +119,38 @@ public sealed partial class RecordBrowserForm : Form
 		this.btnUredi.UseVisualStyleBackColor = false;
 		this.btnUredi.Click += new System.EventHandler(this.BtnIzmeniClick);
 		// 
-		// btnObrisi
+		// btnLogovi
 		// 
-		this.btnObrisi.BackColor = System.Drawing.Color.DarkGray;
-		this.btnObrisi.Location = new System.Drawing.Point(370, 3);
-		this.btnObrisi.Name = "btnObrisi";
-		this.btnObrisi.Size = new System.Drawing.Size(75, 23);
-		this.btnObrisi.TabIndex = 57;
-		this.btnObrisi.Text = "LOGOVI";
-		this.btnObrisi.UseVisualStyleBackColor = false;
-		this.btnObrisi.Click += new System.EventHandler(this.BtnLogoviClick);
-		// 
-		// btnStavke
-		// 
-		this.btnStavke.BackColor = System.Drawing.Color.SkyBlue;
-		this.btnStavke.Location = new System.Drawing.Point(0, 3);
-		this.btnStavke.Name = "btnStavke";
-		this.btnStavke.Size = new System.Drawing.Size(118, 23);
-		this.btnStavke.TabIndex = 55;
-		this.btnStavke.Text = "DODAJ";
-		this.btnStavke.UseVisualStyleBackColor = false;
-		this.btnStavke.Click += new System.EventHandler(this.BtnDodajClick);
+		this.btnLogovi.BackColor = System.Drawing.Color.DarkGray;
+		this.btnLogovi.Location = new System.Drawing.Point(370, 3);
+		this.btnLogovi.Name = "btnLogovi";
+		this.btnLogovi.Size = new System.Drawing.Size(75, 23);
+		this.btnLogovi.TabIndex = 57;
+		this.btnLogovi.Text = "LOGOVI";
+		this.btnLogovi.UseVisualStyleBackColor = false;
+		this.btnLogovi.Click += new System.EventHandler(this.BtnLogoviClick);
 		// 
 		// btnDodaj
 		// 
-		this.btnDodaj.BackColor = System.Drawing.Color.YellowGreen;
-		this.btnDodaj.Location = new System.Drawing.Point(248, 3);
+		this.btnDodaj.BackColor = System.Drawing.Color.SkyBlue;
+		this.btnDodaj.Location = new System.Drawing.Point(0, 3);
 		this.btnDodaj.Name = "btnDodaj";
 		this.btnDodaj.Size = new System.Drawing.Size(118, 23);
-		this.btnDodaj.TabIndex = 56;
-		this.btnDodaj.Text = "STAVKE JELOVNIKA";
+		this.btnDodaj.TabIndex = 55;
+		this.btnDodaj.Text = "DODAJ";
 		this.btnDodaj.UseVisualStyleBackColor = false;
-		this.btnDodaj.Click += new System.EventHandler(this.BtnBrojTelefonaClick);
+		this.btnDodaj.Click += new System.EventHandler(this.BtnDodajClick);
+		// 
+		// btnStavke
+		// 
+		this.btnStavke.BackColor = System.Drawing.Color.YellowGreen;
+		this.btnStavke.Location = new System.Drawing.Point(248, 3);
+		this.btnStavke.Name = "btnStavke";
+		this.btnStavke.Size = new System.Drawing.Size(118, 23);
+		this.btnStavke.TabIndex = 56;
+		this.btnStavke.Text = "STAVKE JELOVNIKA";
+		this.btnStavke.UseVisualStyleBackColor = false;
+		this.btnStavke.Click += new System.EventHandler(this.BtnStavkeClick);
 		// 
 		// dgvMain
 		// 

@@ -127,7 +127,7 @@ public sealed partial class RecordBrowserForm : Form
 		f2.Show ();	
 	}
 
-	void TxtPretragaLeave(object sender, EventArgs e)
+	void TxtPretragaClick(object sender, EventArgs e)
 	{
 		try {
 			if (txtPretraga.Text == "Pretraga") {
@@ -138,7 +138,7 @@ public sealed partial class RecordBrowserForm : Form
 		}
 	}
 		
-	void BtnBrojTelefonaClick(object sender, EventArgs e)
+	void BtnStavkeClick(object sender, EventArgs e)
 	{
 		try {
 			if (nmOdabranoJelovnika != string.Empty) {				
@@ -193,7 +193,7 @@ public sealed partial class RecordBrowserForm : Form
 	void TxtPretragaKeyPress(object sender, KeyPressEventArgs e)
 	{
 		try {
-			if(e.KeyChar == 13)
+			if(e.KeyChar == (char)Keys.Enter)
  			{
 				FillGrid3 ();				
 			}			

@@ -16,7 +16,7 @@ public sealed class RecordBrowserForm2 : Form
     private IContainer components;
     private SplitContainer splitContainer1;
     private DataGridView dataGridView1;
-    private DateTimePicker dateTextBox;
+    private DateTimePicker datePicker;
     private Button btnShow;
     private Button btnReset;
     private Button btnDel;
@@ -144,7 +144,7 @@ public sealed class RecordBrowserForm2 : Form
     {
         try
         {
-            this.FontX();
+            this.ApplyFont();
             this.LoadRows(null, null);
         }
         catch (Exception ex)
@@ -153,7 +153,7 @@ public sealed class RecordBrowserForm2 : Form
         }
     }
 
-    private void FontX()
+    private void ApplyFont()
     {
         try
         {
@@ -181,7 +181,7 @@ public sealed class RecordBrowserForm2 : Form
         {
             var connection = new SqlConnection(ConnectionSettings.BuildConnectionString());
             //Koneksi database Call By Function Variable Public                
-            string sqllist = "SELECT * FROM tblMasterTrans where TGLTRANS='" + this.dateTextBox.Value.Year + "/" + this.dateTextBox.Value.Month + "/" + this.dateTextBox.Value.Day + "' order by RECEIPT";
+            string sqllist = "SELECT * FROM tblMasterTrans where TGLTRANS='" + this.datePicker.Value.Year + "/" + this.datePicker.Value.Month + "/" + this.datePicker.Value.Day + "' order by RECEIPT";
             var sdat = new SqlDataAdapter(sqllist, connection);
             var objData = new DataSet();
             sdat.Fill(objData, "tblMasterTrans");
@@ -208,7 +208,7 @@ public sealed class RecordBrowserForm2 : Form
     /// <summary>
     /// Runs whenever the picker's date changes, so the list refreshes without pressing Show.
     /// </summary>
-    private void nullText(object sender, EventArgs e)
+    private void datePicker_ValueChanged(object sender, EventArgs e)
     {
         try
         {
@@ -280,7 +280,7 @@ public sealed class RecordBrowserForm2 : Form
         this.dataGridView1 = new DataGridView();
         this.btnReset = new Button();
         this.btnDel = new Button();
-        this.dateTextBox = new DateTimePicker();
+        this.datePicker = new DateTimePicker();
         this.btnShow = new Button();
         this.splitContainer1.Panel1.SuspendLayout();
         this.splitContainer1.Panel2.SuspendLayout();
@@ -294,7 +294,7 @@ public sealed class RecordBrowserForm2 : Form
         this.splitContainer1.Panel1.Controls.Add(this.dataGridView1);
         this.splitContainer1.Panel2.Controls.Add(this.btnReset);
         this.splitContainer1.Panel2.Controls.Add(this.btnDel);
-        this.splitContainer1.Panel2.Controls.Add(this.dateTextBox);
+        this.splitContainer1.Panel2.Controls.Add(this.datePicker);
         this.splitContainer1.Panel2.Controls.Add(this.btnShow);
         this.splitContainer1.Size = new Size(1014, 530);
         this.splitContainer1.SplitterDistance = 488;
@@ -347,12 +347,12 @@ public sealed class RecordBrowserForm2 : Form
         this.btnDel.Text = StringResolver.Resolve(-1551293492);
         this.btnDel.UseVisualStyleBackColor = false;
         this.btnDel.Click += new EventHandler(this.btnDel_Click);
-        this.dateTextBox.Anchor = AnchorStyles.Left;
-        this.dateTextBox.Location = new Point(12, 9);
-        this.dateTextBox.Name = StringResolver.Resolve(-1551302489);
-        this.dateTextBox.Size = new Size(177, 20);
-        this.dateTextBox.TabIndex = 57;
-        this.dateTextBox.ValueChanged += new EventHandler(this.nullText);
+        this.datePicker.Anchor = AnchorStyles.Left;
+        this.datePicker.Location = new Point(12, 9);
+        this.datePicker.Name = StringResolver.Resolve(-1551302489);
+        this.datePicker.Size = new Size(177, 20);
+        this.datePicker.TabIndex = 57;
+        this.datePicker.ValueChanged += new EventHandler(this.datePicker_ValueChanged);
         this.btnShow.Anchor = AnchorStyles.Left;
         this.btnShow.BackColor = Color.DarkGray;
         this.btnShow.Location = new Point(195, 8);

@@ -111,7 +111,8 @@ public sealed class SettingsForm3 : Form
 
     /// <summary>
     /// Uses the saved font name as a font family only when both conditions on the saved font
-    /// settings hold. Charset 162 is passed as the GDI character set, matching the grid's cell font.
+    /// settings hold. Charset 162 is passed as the GDI character set, matching the grid's cell
+    /// font.
     /// </summary>
     private void setingfontnmjudul()
     { 
