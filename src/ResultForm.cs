@@ -7,7 +7,7 @@ public class ResultForm : Form
     private System.ComponentModel.IContainer components = null;
     private Button cmdNo;
     private PictureBox picLogo;
-    private Label lblPregnant;
+    private Label lblMessage;
     private Timer timerCancel;
     private Button cmdCancel;
 
@@ -46,7 +46,7 @@ public class ResultForm : Form
         try
         {
             this.Text = DialogTitle;
-            lblPregnant.Text = DialogMessage;
+            lblMessage.Text = DialogMessage;
         }
         catch (Exception ex)
         {
@@ -123,7 +123,7 @@ public class ResultForm : Form
         this.components = new System.ComponentModel.Container();
         System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ResultForm));
         this.cmdNo = new Button();
-        this.lblPregnant = new Label();
+        this.lblMessage = new Label();
         this.picLogo = new PictureBox();
         this.timerCancel = new Timer(this.components);
         this.cmdCancel = new Button();
@@ -141,15 +141,15 @@ public class ResultForm : Form
         this.cmdNo.UseVisualStyleBackColor = true;
         this.cmdNo.Click += new EventHandler(this.cmdNo_Click);
         // 
-        // lblPregnant
+        // lblMessage
         // 
-        this.lblPregnant.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(162)));
-        this.lblPregnant.Location = new Point(96, 9);
-        this.lblPregnant.Name = "lblPregnant";
-        this.lblPregnant.Size = new Size(635, 84);
-        this.lblPregnant.TabIndex = 1;
-        this.lblPregnant.Text = "Message";
-        this.lblPregnant.TextAlign = ContentAlignment.MiddleLeft;
+        this.lblMessage.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(162)));
+        this.lblMessage.Location = new Point(96, 9);
+        this.lblMessage.Name = "lblMessage";
+        this.lblMessage.Size = new Size(635, 84);
+        this.lblMessage.TabIndex = 1;
+        this.lblMessage.Text = "Message";
+        this.lblMessage.TextAlign = ContentAlignment.MiddleLeft;
         // 
         // picLogo
         // 
@@ -187,7 +187,7 @@ public class ResultForm : Form
         this.ClientSize = new Size(743, 144);
         this.Controls.Add(this.cmdCancel);
         this.Controls.Add(this.picLogo);
-        this.Controls.Add(this.lblPregnant);
+        this.Controls.Add(this.lblMessage);
         this.Controls.Add(this.cmdNo);
         this.FormBorderStyle = FormBorderStyle.FixedSingle;
         this.Icon = ((Icon)(resources.GetObject("$this.Icon")));

@@ -73,8 +73,8 @@ public sealed partial class SecondScreenForm : Form
             // panels: a 918 by 520 area gives a 918 by 510 form and a 908 by 440 grid.
             this.Width = MainForm3.ContentWidth;
             this.Height = MainForm3.ContentHeight - 10;
-            Sparis.Width = MainForm3.ContentWidth - 10;
-            Sparis.Height = MainForm3.ContentHeight - 80;
+            Siparis.Width = MainForm3.ContentWidth - 10;
+            Siparis.Height = MainForm3.ContentHeight - 80;
         }
         catch (Exception Hata)
         {
@@ -131,21 +131,21 @@ public sealed partial class SecondScreenForm : Form
             DataSet ds = new DataSet();
             Adaptor.Fill(ds, "adisyontoplam");
             //Liste Görünümünü Hazırlıyoruz
-            Sparis.DataSource = ds.Tables[0];
+            Siparis.DataSource = ds.Tables[0];
             //Kolon Boyutlarını Ayarlıyoruz
-            Sparis.Columns[0].Visible = false;
+            Siparis.Columns[0].Visible = false;
             // Headers are set by position in SELECT *, so they depend on the ADISYONLAR column
             // order. With fewer than nine columns this throws and the remaining headers stay
             // unset.
-            Sparis.Columns[1].HeaderText = "REZERVASYON";
-            Sparis.Columns[1].Width = 110;
-            Sparis.Columns[2].HeaderText = "ADİSYON NO";
-            Sparis.Columns[3].HeaderText = "REZERVE ADI";
-            Sparis.Columns[4].HeaderText = "MİSAFİR ADI";
-            Sparis.Columns[5].HeaderText = "GİRİŞ TARİHİ";
-            Sparis.Columns[6].HeaderText = "ÇIKIŞ TARİHİ";
-            Sparis.Columns[7].HeaderText = "TOPLAM";
-            Sparis.Columns[8].HeaderText = "ODA NO";
+            Siparis.Columns[1].HeaderText = "REZERVASYON";
+            Siparis.Columns[1].Width = 110;
+            Siparis.Columns[2].HeaderText = "ADİSYON NO";
+            Siparis.Columns[3].HeaderText = "REZERVE ADI";
+            Siparis.Columns[4].HeaderText = "MİSAFİR ADI";
+            Siparis.Columns[5].HeaderText = "GİRİŞ TARİHİ";
+            Siparis.Columns[6].HeaderText = "ÇIKIŞ TARİHİ";
+            Siparis.Columns[7].HeaderText = "TOPLAM";
+            Siparis.Columns[8].HeaderText = "ODA NO";
 
         }
         catch (Exception Hata)
@@ -189,7 +189,7 @@ public sealed partial class SecondScreenForm : Form
         try
         {
             // AllowUserToAddRows is off, so Rows.Count holds only data rows.
-            lbl.Text = "TOPLAM SONUÇ  : " + Sparis.Rows.Count.ToString() + " KAYIT BULUNMUŞTUR.";
+            lbl.Text = "TOPLAM SONUÇ  : " + Siparis.Rows.Count.ToString() + " KAYIT BULUNMUŞTUR.";
         }
         catch (Exception Hata)
         {
@@ -222,13 +222,13 @@ public sealed partial class SecondScreenForm : Form
             // These static fields are read by StockEntryForm and the report window and keep the
             // last clicked row. A header click gives row index -1, which throws and is only
             // logged.
-            StockEntryForm.CurrentUser = Sparis.Rows[e.RowIndex].Cells[3].Value.ToString();
-            StockEntryForm.SessionCode = Sparis.Rows[e.RowIndex].Cells[4].Value.ToString();
+            StockEntryForm.CurrentUser = Siparis.Rows[e.RowIndex].Cells[3].Value.ToString();
+            StockEntryForm.SessionCode = Siparis.Rows[e.RowIndex].Cells[4].Value.ToString();
 
             // Cell 4 also keys the receipt window. Cell 5 is parsed with the current culture for
             // the same-day delete check.
-            TarihteKalan = Sparis.Rows[e.RowIndex].Cells[4].Value.ToString();
-            SeciliSiparisTarihi = Convert.ToDateTime(Sparis.Rows[e.RowIndex].Cells[5].Value.ToString());
+            TarihteKalan = Siparis.Rows[e.RowIndex].Cells[4].Value.ToString();
+            SeciliSiparisTarihi = Convert.ToDateTime(Siparis.Rows[e.RowIndex].Cells[5].Value.ToString());
         }
         catch (Exception Hata)
         {
@@ -243,8 +243,8 @@ public sealed partial class SecondScreenForm : Form
     {
         try
         {
-            StockEntryForm.CurrentUser = Sparis.Rows[e.RowIndex].Cells[3].Value.ToString();
-            StockEntryForm.SessionCode = Sparis.Rows[e.RowIndex].Cells[4].Value.ToString();
+            StockEntryForm.CurrentUser = Siparis.Rows[e.RowIndex].Cells[3].Value.ToString();
+            StockEntryForm.SessionCode = Siparis.Rows[e.RowIndex].Cells[4].Value.ToString();
 
             StockEntryForm secilenAnininIptali = new StockEntryForm();
             // StartupMode is static, so it stays at 1 for later instances too.
@@ -382,7 +382,7 @@ public sealed partial class SecondScreenForm : Form
     #region İpucu
 
     //Uyarıcı
-    private void Uyari_Click(object sender, EventArgs e)
+    private void Uyari_MouseHover(object sender, EventArgs e)
     {
         try
         {

@@ -160,33 +160,33 @@ public sealed class SettingsForm : Form
 		try
 		{
 			this.ApplyFont();
-			StringBuilder stringBuilder = new StringBuilder(255);
-			SettingsForm.GetPrivateProfileString("EMAIL", "EMAILADDRESS", string.Empty, stringBuilder, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
-			this.txtEmailAddress.Text = stringBuilder.ToString();
-			StringBuilder stringBuilder2 = new StringBuilder(255);
-			SettingsForm.GetPrivateProfileString("EMAIL", "PASSWORD", string.Empty, stringBuilder2, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
-			this.txtEmailPassword.Text = stringBuilder2.ToString();
-			StringBuilder stringBuilder3 = new StringBuilder(255);
-			SettingsForm.GetPrivateProfileString("EMAIL", "SMTPSERVER", string.Empty, stringBuilder3, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
-			this.txtSmtpServer.Text = stringBuilder3.ToString();
-			StringBuilder stringBuilder4 = new StringBuilder(255);
-			SettingsForm.GetPrivateProfileString("EMAIL", "PORT", string.Empty, stringBuilder4, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
-			this.txtMailPort.Text = stringBuilder4.ToString();
-			StringBuilder stringBuilder5 = new StringBuilder(255);
-			SettingsForm.GetPrivateProfileString("EMAIL", "NAME", string.Empty, stringBuilder5, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
-			this.txtEmailAccountName.Text = stringBuilder5.ToString();
-			StringBuilder stringBuilder6 = new StringBuilder(255);
-			SettingsForm.GetPrivateProfileString("EMAIL", "TOMAIL", string.Empty, stringBuilder6, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
-			this.txtToEmailSubject.Text = stringBuilder6.ToString();
-			StringBuilder stringBuilder7 = new StringBuilder(255);
-			SettingsForm.GetPrivateProfileString("EMAIL", "SUBJECT", string.Empty, stringBuilder7, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
-			this.txtToEmailAddress.Text = stringBuilder7.ToString();
-			StringBuilder stringBuilder8 = new StringBuilder(255);
-			SettingsForm.GetPrivateProfileString("EMAIL", "ENABLESSL", this.checkBoxEnableSSL.Checked.ToString(), stringBuilder8, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
-			this.checkBoxEnableSSL.Checked = Convert.ToBoolean(stringBuilder8.ToString());
-			StringBuilder stringBuilder9 = new StringBuilder(255);
-			SettingsForm.GetPrivateProfileString("EMAIL", "SENDERSHOWMESSAGEBOX", this.checkBoxShowMessage.Checked.ToString(), stringBuilder9, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
-			this.checkBoxShowMessage.Checked = Convert.ToBoolean(stringBuilder9.ToString());
+			StringBuilder emailAddressValue = new StringBuilder(255);
+			SettingsForm.GetPrivateProfileString("EMAIL", "EMAILADDRESS", string.Empty, emailAddressValue, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
+			this.txtEmailAddress.Text = emailAddressValue.ToString();
+			StringBuilder passwordValue = new StringBuilder(255);
+			SettingsForm.GetPrivateProfileString("EMAIL", "PASSWORD", string.Empty, passwordValue, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
+			this.txtEmailPassword.Text = passwordValue.ToString();
+			StringBuilder smtpServerValue = new StringBuilder(255);
+			SettingsForm.GetPrivateProfileString("EMAIL", "SMTPSERVER", string.Empty, smtpServerValue, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
+			this.txtSmtpServer.Text = smtpServerValue.ToString();
+			StringBuilder portValue = new StringBuilder(255);
+			SettingsForm.GetPrivateProfileString("EMAIL", "PORT", string.Empty, portValue, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
+			this.txtMailPort.Text = portValue.ToString();
+			StringBuilder nameValue = new StringBuilder(255);
+			SettingsForm.GetPrivateProfileString("EMAIL", "NAME", string.Empty, nameValue, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
+			this.txtEmailAccountName.Text = nameValue.ToString();
+			StringBuilder toMailValue = new StringBuilder(255);
+			SettingsForm.GetPrivateProfileString("EMAIL", "TOMAIL", string.Empty, toMailValue, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
+			this.txtToEmailSubject.Text = toMailValue.ToString();
+			StringBuilder subjectValue = new StringBuilder(255);
+			SettingsForm.GetPrivateProfileString("EMAIL", "SUBJECT", string.Empty, subjectValue, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
+			this.txtToEmailAddress.Text = subjectValue.ToString();
+			StringBuilder enableSslValue = new StringBuilder(255);
+			SettingsForm.GetPrivateProfileString("EMAIL", "ENABLESSL", this.checkBoxEnableSSL.Checked.ToString(), enableSslValue, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
+			this.checkBoxEnableSSL.Checked = Convert.ToBoolean(enableSslValue.ToString());
+			StringBuilder showMessageValue = new StringBuilder(255);
+			SettingsForm.GetPrivateProfileString("EMAIL", "SENDERSHOWMESSAGEBOX", this.checkBoxShowMessage.Checked.ToString(), showMessageValue, 255, Application.StartupPath + StringResolver.Resolve(-1551282191));
+			this.checkBoxShowMessage.Checked = Convert.ToBoolean(showMessageValue.ToString());
 		}
 		catch (Exception ex)
 		{

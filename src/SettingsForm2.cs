@@ -131,40 +131,40 @@ public sealed class SettingsForm2 : System.Windows.Forms.Form
         {
             // The 255 passed to GetPrivateProfileString must not exceed the StringBuilder
             // capacity, or the API could write past the buffer.
-            System.Text.StringBuilder buffer = new System.Text.StringBuilder(255);
-            GetPrivateProfileString("durum", "server", string.Empty, buffer, 255, global::System.Windows.Forms.Application.StartupPath + "\\pos_config_boy.ini");
-            if (buffer.ToString() == "1")
+            System.Text.StringBuilder serverBuffer = new System.Text.StringBuilder(255);
+            GetPrivateProfileString("durum", "server", string.Empty, serverBuffer, 255, global::System.Windows.Forms.Application.StartupPath + "\\pos_config_boy.ini");
+            if (serverBuffer.ToString() == "1")
             {
                 this.ck_server_durum.Checked = true;
             }
 
-            System.Text.StringBuilder buffer2 = new System.Text.StringBuilder(255);
-            GetPrivateProfileString("durum", "client", string.Empty, buffer2, 255, global::System.Windows.Forms.Application.StartupPath + "\\pos_config_boy.ini");
-            if (buffer2.ToString() == "1")
+            System.Text.StringBuilder clientBuffer = new System.Text.StringBuilder(255);
+            GetPrivateProfileString("durum", "client", string.Empty, clientBuffer, 255, global::System.Windows.Forms.Application.StartupPath + "\\pos_config_boy.ini");
+            if (clientBuffer.ToString() == "1")
             {
                 this.ck_client_durum.Checked = true;
             }
 
-            System.Text.StringBuilder buffer3 = new System.Text.StringBuilder(255);
-            GetPrivateProfileString("durum", "porsiyon", string.Empty, buffer3, 255, global::System.Windows.Forms.Application.StartupPath + "\\pos_config_boy.ini");
-            if (buffer3.ToString() == "1")
+            System.Text.StringBuilder porsiyonBuffer = new System.Text.StringBuilder(255);
+            GetPrivateProfileString("durum", "porsiyon", string.Empty, porsiyonBuffer, 255, global::System.Windows.Forms.Application.StartupPath + "\\pos_config_boy.ini");
+            if (porsiyonBuffer.ToString() == "1")
             {
                 this.ck_yemekmi.Checked = true;
             }
 
-            System.Text.StringBuilder buffer4 = new System.Text.StringBuilder(255);
-            GetPrivateProfileString("durum", "sure", string.Empty, buffer4, 255, global::System.Windows.Forms.Application.StartupPath + "\\pos_config_boy.ini");
+            System.Text.StringBuilder sureBuffer = new System.Text.StringBuilder(255);
+            GetPrivateProfileString("durum", "sure", string.Empty, sureBuffer, 255, global::System.Windows.Forms.Application.StartupPath + "\\pos_config_boy.ini");
             // Any value other than "0" checks the interval box. A missing key reads back as the
             // empty string and leaves the box unchecked.
-            if (buffer4.ToString() != "0" && buffer4.Length != 0)
+            if (sureBuffer.ToString() != "0" && sureBuffer.Length != 0)
             {
                 this.ck_bilgisayarAdi.Checked = true;
-                this.txt_sure.Text = buffer4.ToString();
+                this.txt_sure.Text = sureBuffer.ToString();
             }
             else
             {
                 this.ck_bilgisayarAdi.Checked = false;
-                this.txt_sure.Text = buffer4.ToString();
+                this.txt_sure.Text = sureBuffer.ToString();
             }
         }
         catch (System.Exception ex)

@@ -108,12 +108,12 @@ public class StatusForm : Form
     {
         try
         {
-            ReportViewerForm objfrmRestaurant = new ReportViewerForm();
+            ReportViewerForm reportViewerForm = new ReportViewerForm();
             // The range is handed over through static members, assigned before Show and shared by
             // every viewer instance.
             ReportViewerForm.StartDate = dtpStart.Value;
             ReportViewerForm.EndDate = dtpEnd.Value;
-            objfrmRestaurant.Show();
+            reportViewerForm.Show();
             this.Close();
         }
         catch (Exception ex)
