@@ -68,7 +68,7 @@ public sealed partial class ArchiveForm : Form
         }
     }
     /// <summary>
-    /// Funkcje the globalne.
+    /// Applies the saved font to the form.
     /// </summary>
     private void funkcje_globalne()
     {
@@ -95,7 +95,7 @@ public sealed partial class ArchiveForm : Form
     /// <summary>
     /// Returns the first day of the month.
     /// </summary>
-    /// <param name="Now">date paramatr</param>
+    /// <param name="Now">The date.</param>
     /// <returns></returns>
     public DateTime FirstDayOfMonth(DateTime Now)
     {
@@ -118,7 +118,7 @@ public sealed partial class ArchiveForm : Form
         return Now.AddMonths(1).AddDays(-1.0);
     }
     /// <summary>
-    /// Henters the grupa.
+    /// Loads the selected group's details into the fields.
     /// </summary>
     private void henter_grupa()
     {
@@ -165,7 +165,7 @@ public sealed partial class ArchiveForm : Form
 
 
     /// <summary>
-    /// Klienci this instance.
+    /// Loads the group list.
     /// </summary>
     private void klienci()
     {
@@ -215,7 +215,7 @@ public sealed partial class ArchiveForm : Form
     }
 
     /// <summary>
-    /// Objekties this instance.
+    /// Shows the selected group's count and total for the date range in Label17.
     /// </summary>
     private void objekty()
     {
@@ -265,7 +265,7 @@ StringResolver.Resolve(-1551252541), this.ID_GRUPY, StringResolver.Resolve(-1551
         }
     }
     /// <summary>
-    /// Towary the specified grupy.
+    /// Loads the selected group's rows for the date range into DataGridView3.
     /// </summary>
     private void towaryGrup()
     {
@@ -345,7 +345,7 @@ StringResolver.Resolve(-1551301841)
     }
 
     /// <summary>
-    /// Bloknotics the specified enabled.
+    /// Sets the detail fields, the group list and the purchase panel for a mode.
     /// </summary>
     /// <param name="enabled">if set to <c>true</c> [enabled].</param>
     /// <param name="tekst_puste">if set to <c>true</c> [tekst_puste].</param>
@@ -470,7 +470,7 @@ StringResolver.Resolve(-1551301841)
     }
 
     /// <summary>
-    /// Zapiszs this instance.
+    /// Saves the fields as a new group.
     /// </summary>
     private void Zapisz()
     {
@@ -574,7 +574,7 @@ StringResolver.Resolve(-1551301841)
     }
 
     /// <summary>
-    /// Edytujs this instance.
+    /// Saves the fields to the selected group.
     /// </summary>
     private void Edytuj()
     {
